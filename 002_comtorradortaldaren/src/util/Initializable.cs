@@ -1,0 +1,9 @@
+using java.util;
+
+namespace com.torrador.taldaren.util
+{
+    public interface Initializable
+    {
+        void init(Properties p);
+    }
+}
