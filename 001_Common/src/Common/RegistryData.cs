@@ -36,7 +36,7 @@ namespace Common
             regHBSPath = regBasePath.OpenSubKey(@"EvvaVex\HBS");
             // Subkeys are opened read-only here, so any SetValue made through these handles would
             // throw; writes go through Registry.SetValue with a full path instead.
-            regODBCPath = regBasePath.OpenSubKey(@"ODBC\\ODBC.INI");
+            regODBCPath = regBasePath.OpenSubKey(@"ODBC\ODBC.INI");
         }
         public string DefaultDataSource
         {
