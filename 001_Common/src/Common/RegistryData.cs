@@ -299,7 +299,7 @@ namespace Common
         /// </summary>
         public void writeReg(string msg, string regKey)
         {
-            RegistryKey regProgKey = regHBSPath.OpenSubKey("CurrentConfig");
+            RegistryKey regProgKey = regHBSPath.OpenSubKey("CurrentConfig", true);
             DateTime localTime = DateTime.Now;
             msg = string.Format("{0}-{1:00}-{2:00}-{3:00}:{4:00}:{5:00}\t {6}",
                                 localTime.Year, localTime.Month, localTime.Day, localTime.Hour, localTime.Minute, localTime.Second, msg);
