@@ -58,8 +58,8 @@ namespace com.torrador.taldaren.util
             {
                 bufferAppendTo.append(calendar.get(1));
                 // Adds one to turn the zero-based month back into the written month.
-                bufferAppendTo.append(IntegerFormat.lk.format((long)(calendar.get(2)+1)));
-                bufferAppendTo.append(IntegerFormat.lk.format((long)calendar.get(5)));
+                bufferAppendTo.append(IntegerFormat.INTEGER_FORMAT_DIGITS_2.format((long)(calendar.get(2)+1)));
+                bufferAppendTo.append(IntegerFormat.INTEGER_FORMAT_DIGITS_2.format((long)calendar.get(5)));
             }
             return bufferAppendTo;
         }

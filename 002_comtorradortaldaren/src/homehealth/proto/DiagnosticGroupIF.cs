@@ -1,9 +1,6 @@
 using com.torrador.taldaren.util;
-using ikvm.runtime;
 using java.io;
 using java.lang;
-using java.lang.reflect;
-using java.math;
 
 namespace com.torrador.taldaren.homehealth.proto
 {

@@ -1,8 +1,5 @@
-using ikvm.runtime;
 using java.io;
 using java.lang;
-using java.lang.reflect;
-using java.math;
 
 namespace com.torrador.taldaren.homehealth.proto
 {

@@ -19,7 +19,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public static OasisEditsEN[] values()
 		{
-			return (OasisEditsEN[])xe.Clone();
+			return (OasisEditsEN[])allValues.Clone();
 		}
 
 		public string getDescription()
