@@ -1,5 +1,8 @@
 using System;
 using System.Data.SqlClient;
+using com.torrador.taldaren.homehealth.proto.edits;
+using com.torrador.taldaren.homehealth.vut.proto;
+using com.torrador.taldaren.util;
 using Common;
 using HasWebService;
 using Microsoft.Win32;
@@ -52,6 +55,14 @@ namespace Example
             Print(hbs.sqlDbConnection, "select Entity_ID, Entity_Type, Entity_Code, Name_Full, Address_1, Address_2, State, Zip, Is_Active, Modified_Date from Adm_Entity");
             Print(hbs.sqlDbConnection, "select * from Adm_Entity_Phone");
             Print(hbs.sqlDbConnection, "select Insurance_ID, Entity_ID, Insurance_Code, Plan_Code, Description, Bill_Edit_Types, PDGM_Date, FinalOnly_Date from Ins_Master");
+
+            Console.WriteLine("parseInt(\"0042\"): " + IntegerUtils.parseInt("0042", -1) + ", parseInt(\"4x2\"): " + IntegerUtils.parseInt("4x2", -1));
+            Console.WriteLine("20240315 parsed and formatted: " + OasisCalendarFormatter.format(OasisCalendarFormatter.parse("20240315"), new java.lang.StringBuilder()).toString());
+            try { OasisCalendarFormatter.parse("20241301"); }
+            catch (java.text.ParseException x) { Console.WriteLine("20241301: " + x.getMessage() + " at " + x.getErrorOffset()); }
+            Console.WriteLine("OASIS edits: " + OasisEditsEN.values().Length + "; edit -3060: " + OasisEditsEN.getType(-3060).name());
+            Console.WriteLine("HH-PPS edit 70010: " + HH_PPS_OasisDEditsEN.getType(70010).toString());
+            MacroProperties.main(new string[0]);
         }
 
         private static void Print(SqlConnection connection, string sql)

@@ -218,7 +218,7 @@ namespace java.lang
 
     public static class System
     {
-        public static readonly global::java.io.PrintStream @out = new global::java.io.PrintStream(global::System.Console.Out);
+        public static readonly global::java.io.PrintStream @out = new global::java.io.PrintStream();
     }
 
     [global::System.Serializable]

@@ -154,18 +154,12 @@ namespace java.io
     {
     }
 
+    /// <summary>Writes lines to the process's standard output as it stands at each call.</summary>
     public class PrintStream : java.lang.Object
     {
-        private readonly global::System.IO.TextWriter writer;
-
-        public PrintStream(global::System.IO.TextWriter writer)
-        {
-            this.writer = writer;
-        }
-
         public virtual void println(string x)
         {
-            writer.WriteLine(x ?? "null");
+            global::System.Console.Out.WriteLine(x ?? "null");
         }
     }
 }

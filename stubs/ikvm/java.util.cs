@@ -229,8 +229,9 @@ namespace java.util
 
     /// <summary>
     /// A calendar date and time of day. Lenient (the default) rolls fields over, so month 12 is
-    /// January of the next year; non-lenient rejects the first out-of-range or rolled-over field
-    /// with an IllegalArgumentException naming it (YEAR, MONTH, DAY_OF_MONTH, ...).
+    /// January of the next year. Non-lenient rejects a field out of its range with an
+    /// IllegalArgumentException named by the field ("MONTH"), and then the first field that rolled
+    /// over with its name and change ("MONTH: 1 -> 2" for February 30).
     /// </summary>
     public class GregorianCalendar : Calendar
     {
@@ -269,7 +270,7 @@ namespace java.util
             for (int i = 0; i < fields.Length; i++)
             {
                 if (!lenient && normal[i] != fields[i])
-                    throw new IllegalArgumentException(names[i]);
+                    throw new IllegalArgumentException(names[i] + ": " + fields[i] + " -> " + normal[i]);
                 fields[i] = normal[i];
             }
             return new global::System.DateTimeOffset(global::System.DateTime.SpecifyKind(time, global::System.DateTimeKind.Local)).ToUnixTimeMilliseconds();
