@@ -185,7 +185,11 @@ namespace Tests
             Assert.Equal("entity code may not be longer than 12 characters", longCode.strMessage);
             var noCode = NewEntity("Employee", "");
             noCode.Validate();
-            Assert.False(noCode.Export());
+            Assert.Equal("record contained no entity code", noCode.strMessage);
+            // Unvalidated, the empty code reaches the database, whose refusal becomes the message.
+            var unvalidated = NewEntity("Employee", "");
+            Assert.False(unvalidated.Export());
+            Assert.Contains("NOT NULL", unvalidated.strMessage);
             Assert.Empty(Rows("select * from Adm_Entity where Entity_Code in ('INST02', 'EMP02', 'EMPLOYEE0000', '')"));
         }
 

@@ -78,10 +78,6 @@ namespace IKVM.Runtime
     }
 }
 
-namespace ikvm.runtime
-{
-}
-
 namespace ikvm.@internal
 {
     public abstract class CallerID

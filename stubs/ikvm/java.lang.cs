@@ -288,11 +288,3 @@ namespace java.lang
         public UnsupportedOperationException() { }
     }
 }
-
-namespace java.lang.reflect
-{
-}
-
-namespace java.math
-{
-}
