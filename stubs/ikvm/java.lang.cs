@@ -2,7 +2,6 @@
 // the built 002 files call, with Java's behaviour.
 using System.Globalization;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
 namespace java.lang
@@ -22,7 +21,7 @@ namespace java.lang
 
         public static int instancehelper_hashCode(object obj)
         {
-            return obj is Object ? RuntimeHelpers.GetHashCode(obj) : obj.GetHashCode();
+            return obj.GetHashCode();
         }
 
         public static bool instancehelper_equals(object obj, object other)

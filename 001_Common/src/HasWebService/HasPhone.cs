@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using System.Text;
 
 namespace HasWebService
 {
@@ -10,7 +9,6 @@ namespace HasWebService
     {
         private readonly SqlConnection sqlConnect;
         private SqlCommand command;
-        private readonly StringBuilder sql = new StringBuilder();
         public string strIfacePath;
         public int iEntityId;
         public string strType;
@@ -26,10 +24,7 @@ namespace HasWebService
         /// </summary>
         public void Update()
         {
-            sql.Clear();
-            sql.Append("update Adm_Entity_Phone set Phone_Number = @phoneNumber ");
-            sql.Append("where Entity_ID = @entityId and Phone_Type = @phoneType");
-            using (command = new SqlCommand(sql.ToString(), sqlConnect))
+            using (command = new SqlCommand("update Adm_Entity_Phone set Phone_Number = @phoneNumber where Entity_ID = @entityId and Phone_Type = @phoneType", sqlConnect))
             {
                 command.Parameters.AddWithValue("@phoneNumber", strPhoneNumber);
                 command.Parameters.AddWithValue("@entityId", iEntityId);
