@@ -62,7 +62,8 @@ namespace Tests
             Assert.Equal("https://evv.example/api", reg.EVV_URL);
             Assert.Equal("failed", reg.readReg("NoSuchValue"));
             string user = Utility.getWindowsUserId();
-            Assert.Equal("MultipleActiveResultSets=True;data source=127.0.0.1;persist security info=True;User ID=" + user + ";Password=secret;", reg.DataSourceLookup("ignored"));
+            Assert.Equal("MultipleActiveResultSets=True;data source=127.0.0.1;persist security info=True;User ID=" + user + ";Password=secret;", reg.DataSourceLookup("mssqlauthRegistry"));
+            Assert.Equal("MultipleActiveResultSets=True;Trusted_Connection=yes;integrated security=SSPI;data source=db2;", reg.DataSourceLookup("LocalHbsServer"));
             Assert.Equal("data source=127.0.0.1;persist security info=True;User ID=" + user + ";Password=secret;", reg.CurrentDbConn("mssqlauthRegistry"));
         }
 
@@ -101,6 +102,8 @@ namespace Tests
             Assert.Equal("2020-03-04 10:05:00", Registry.GetValue(Telephony, reg.dataBaseName, null));
             Assert.Equal(new DateTime(2020, 3, 4, 10, 5, 0), reg.getTimeStamp());
             Assert.Throws<IndexOutOfRangeException>(() => reg.getDay());
+            reg.updateTimeStamp();
+            Assert.Equal(DateTime.Today, reg.getDay());
 
             Registry.SetValue(Telephony, reg.dataBaseName, "");
             Assert.Equal(DateTime.MinValue, reg.getTimeStamp());
@@ -178,9 +181,24 @@ namespace Tests
             Assert.Equal("Central Standard Time", TimeZoneIds.getTimeZone("America/Chicago"));
             Assert.Equal("Not Found", TimeZoneIds.getTimeZone("Mars/Olympus"));
 
-            Assert.Equal(new DateTime(2024, 1, 15, 7, 0, 0).ToString(), TimeZoneIds.utcToLocal("America/New_York", "2024-01-15 12:00:00"));
-            Assert.Equal(new DateTime(2024, 1, 15, 7, 0, 0).ToString(), TimeZoneIds.convertUTCtoAgencyLocal("America/New_York", "2024-01-15T12:00:00Z"));
-            Assert.Equal(new DateTimeOffset().DateTime.ToString(), TimeZoneIds.convertUTCtoAgencyLocal("US/Eastern", "2024-01-15T12:00:00Z"));
+            // On a server away from UTC.
+            string serverZone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Pacific Standard Time");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                string sevenAm = new DateTime(2024, 1, 15, 7, 0, 0).ToString();
+                Assert.Equal(sevenAm, TimeZoneIds.utcToLocal("America/New_York", "2024-01-15 12:00:00"));
+                Assert.Equal(sevenAm, TimeZoneIds.utcToLocal("US/Eastern", "2024-01-15T12:00:00Z"));
+                Assert.Equal(sevenAm, TimeZoneIds.convertUTCtoAgencyLocal("America/New_York", "2024-01-15T12:00:00Z"));
+                Assert.Equal(sevenAm, TimeZoneIds.convertUTCtoAgencyLocal("US/Eastern", "2024-01-15 12:00:00"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", serverZone);
+                TimeZoneInfo.ClearCachedData();
+            }
+            Assert.Equal(new DateTimeOffset().DateTime.ToString(), TimeZoneIds.convertUTCtoAgencyLocal("Mars/Olympus", "2024-01-15T12:00:00Z"));
             Assert.Equal(new DateTimeOffset().DateTime.ToString(), TimeZoneIds.convertUTCtoAgencyLocal("America/New_York", ""));
             Assert.Throws<TimeZoneNotFoundException>(() => TimeZoneIds.utcToLocal("Mars/Olympus", "2024-01-15 12:00:00"));
         }

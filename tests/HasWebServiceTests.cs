@@ -127,13 +127,19 @@ namespace Tests
             Assert.Equal("YNNN", row["Medicare_No"]);
             Assert.Equal("O'Neil, Ann", row["Name_Full"]);
             Assert.Null(row["Terminate_Date"]);
+            // The same object exports a second, new employee.
+            employee.strEntityCode = "EMP03";
+            Assert.True(employee.Export(), employee.strMessage);
+            Assert.Equal(employee.iEntityId, Entity("Employee", "EMP03")["Entity_ID"]);
 
+            Rows("update Adm_Entity set Medicare_No = 'YNYY' where Entity_Code = 'EMP01'");
             var leaving = NewEntity("Employee", "EMP01");
             leaving.strIsActive = "I";
             leaving.strTerminateDate = "2024-05-31";
+            leaving.strMedicareNo = "1EG4TE5MK73";
             Assert.True(leaving.Export(), leaving.strMessage);
             row = Entity("Employee", "EMP01");
-            Assert.Equal("NY", row["Medicare_No"]);
+            Assert.Equal("NYYY", row["Medicare_No"]);
             Assert.Equal(new DateTime(2024, 5, 31), row["Terminate_Date"]);
 
             // An inactive employee keeps the termination date on record.
@@ -188,8 +194,10 @@ namespace Tests
             Assert.Equal("record contained no entity code", noCode.strMessage);
             // Unvalidated, the empty code reaches the database, whose refusal becomes the message.
             var unvalidated = NewEntity("Employee", "");
+            unvalidated.phones["B"] = "5185559999";
             Assert.False(unvalidated.Export());
             Assert.Contains("NOT NULL", unvalidated.strMessage);
+            Assert.Empty(Rows("select * from Adm_Entity_Phone where Phone_Number = '5185559999'"));
             Assert.Empty(Rows("select * from Adm_Entity where Entity_Code in ('INST02', 'EMP02', 'EMPLOYEE0000', '')"));
         }
 
@@ -228,7 +236,8 @@ namespace Tests
             insurance.strAuthReq = "true";
             Assert.True(insurance.Export(), insurance.strMessage);
 
-            Assert.True(new HasInsMaster(hbs.sqlDbConnection).Update(insurance));
+            var masters = new HasInsMaster(hbs.sqlDbConnection);
+            Assert.True(masters.Update(insurance));
             var master = Rows("select * from Ins_Master where Entity_ID = @v0", insurance.iEntityId);
             Assert.Single(master);
             Assert.Equal("NYN", master[0]["Bill_Edit_Types"]);
@@ -241,7 +250,7 @@ namespace Tests
             Rows("update Ins_Master set PDGM_Date = NULL, FinalOnly_Date = '2023-06-01' where Entity_ID = @v0", insurance.iEntityId);
             insurance.strAuthReq = "False";
             insurance.strNameLast = "NVRHP";
-            Assert.True(new HasInsMaster(hbs.sqlDbConnection).Update(insurance));
+            Assert.True(masters.Update(insurance));
             master = Rows("select * from Ins_Master where Entity_ID = @v0", insurance.iEntityId);
             Assert.Single(master);
             Assert.Equal("NNN", master[0]["Bill_Edit_Types"]);
@@ -250,12 +259,12 @@ namespace Tests
             Assert.Equal(new DateTime(2023, 6, 1), master[0]["FinalOnly_Date"]);
 
             insurance.strAuthReq = " true ";
-            new HasInsMaster(hbs.sqlDbConnection).Update(insurance);
+            masters.Update(insurance);
             Assert.Equal("NYN", Rows("select * from Ins_Master where Entity_ID = @v0", insurance.iEntityId)[0]["Bill_Edit_Types"]);
 
             var other = NewEntity("Insurance", "INS03");
             Assert.True(other.Export(), other.strMessage);
-            new HasInsMaster(hbs.sqlDbConnection).Update(other);
+            Assert.True(masters.Update(other));
             Assert.Equal("NNN", Rows("select * from Ins_Master where Entity_ID = @v0", other.iEntityId)[0]["Bill_Edit_Types"]);
         }
     }

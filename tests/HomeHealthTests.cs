@@ -39,8 +39,8 @@ namespace Tests
             Assert.Throws<java.lang.NumberFormatException>(() => IntegerUtils.parseInt("+1", 10, 0, false));
             var x = Assert.Throws<java.lang.NumberFormatException>(() => IntegerUtils.parseInt("x1", 10, 0, false));
             Assert.Equal("Invalid character in number: \"x1\"", x.getMessage());
-            // Past the first digit a bad character gives the default even when strict.
-            Assert.Equal(7, IntegerUtils.parseInt("1x", 10, 7, false));
+            Assert.Throws<java.lang.NumberFormatException>(() => IntegerUtils.parseInt("1x", 10, 7, false));
+            Assert.Throws<java.lang.NumberFormatException>(() => IntegerUtils.parseInt("2147483648", 10, 7, false));
         }
     }
 
@@ -58,6 +58,7 @@ namespace Tests
             stars.setMaximumIntegerDigits(5);
             Assert.Equal("**-12", stars.format(-12));
             Assert.Equal(new string(' ', 39) + "7", new IntegerFormat().format(7));
+            Assert.Equal(42, ((java.lang.Integer)IntegerFormat.INTEGER_FORMAT_DIGITS_2.parse("42")).intValue());
         }
 
         [Fact]
@@ -257,7 +258,8 @@ namespace Tests
             Assert.Equal(-1, list.indexOf(null));
             Assert.Null(list.getEdits(OasisEditsEN.EDIT_3010));
             Assert.False(list.isEditPresent("M0010_CCN"));
-            Assert.Null(list.toArray());
+            Assert.Empty(list.toArray());
+            list.sort(null);
             var array = new object[1];
             Assert.Same(array, list.toArray(array));
             Assert.Null(list.subList(0, 1));

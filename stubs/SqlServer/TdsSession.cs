@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using Microsoft.Data.Sqlite;
 
 namespace SqlServerStandIn
@@ -265,6 +266,17 @@ namespace SqlServerStandIn
             byte done = rpc ? DoneInProc : Done;
             var reply = new MemoryStream();
             var rw = new BinaryWriter(reply, Encoding.Unicode);
+            // SQL Server, unlike SQLite, refuses an update that assigns one column twice.
+            var assigned = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            string setList = Regex.Match(sql, @"^\s*update\s+\w+\s+set\s+(.*?)\swhere\s", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value;
+            foreach (Match column in Regex.Matches(setList, @"(?:^|,)\s*(\w+)\s*="))
+            {
+                if (!assigned.Add(column.Groups[1].Value))
+                {
+                    WriteError(w, "The column name '" + column.Groups[1].Value + "' is specified more than once in the SET clause.", rpc ? DoneProc : Done);
+                    return;
+                }
+            }
             try
             {
                 lock (database)

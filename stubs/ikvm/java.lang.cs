@@ -150,6 +150,11 @@ namespace java.lang
             return new Integer(i);
         }
 
+        public int intValue()
+        {
+            return value;
+        }
+
         /// <summary>A signed decimal int; anything else throws NumberFormatException.</summary>
         public static int parseInt(string s)
         {

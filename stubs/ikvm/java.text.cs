@@ -17,7 +17,7 @@ namespace java.text
 
     public class ParsePosition : java.lang.Object
     {
-        private readonly int index;
+        private int index;
 
         public ParsePosition(int index)
         {
@@ -27,6 +27,11 @@ namespace java.text
         public int getIndex()
         {
             return index;
+        }
+
+        public void setIndex(int index)
+        {
+            this.index = index;
         }
     }
 
@@ -69,6 +74,16 @@ namespace java.text
         public abstract StringBuffer format(double number, StringBuffer toAppendTo, FieldPosition pos);
         public abstract StringBuffer format(long number, StringBuffer toAppendTo, FieldPosition pos);
         public abstract Number parse(string source, ParsePosition parsePosition);
+
+        /// <summary>Parses from the start; a parse that does not move the position fails.</summary>
+        public Number parse(string source)
+        {
+            ParsePosition position = new ParsePosition(0);
+            Number result = parse(source, position);
+            if (position.getIndex() == 0)
+                throw new ParseException("Unparseable number: \"" + source + "\"", 0);
+            return result;
+        }
 
         public virtual void setCurrency(java.util.Currency currency)
         {

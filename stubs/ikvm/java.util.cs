@@ -27,6 +27,7 @@ namespace java.util
 
     public interface Collection : Iterable
     {
+        bool isEmpty();
         object[] toArray();
         bool equals(object o);
         int hashCode();

@@ -35,7 +35,8 @@ namespace Common
             }
             regHBSPath = regBasePath.OpenSubKey(@"EvvaVex\HBS");
             // Subkeys are opened read-only here, so any SetValue made through these handles would
-            // throw; writes go through Registry.SetValue with a full path instead.
+            // throw; writes go through Registry.SetValue with a full path or a subkey opened
+            // writable instead.
             regODBCPath = regBasePath.OpenSubKey(@"ODBC\ODBC.INI");
         }
         public string DefaultDataSource
@@ -44,7 +45,7 @@ namespace Common
             {
                 // When the CurrentConfig subkey is absent, OpenSubKey returns null and the
                 // GetValue call throws before the default text applies.
-                RegistryKey regProgKey = regHBSPath.OpenSubKey("CurrentConfig");
+                using (RegistryKey regProgKey = regHBSPath.OpenSubKey("CurrentConfig"))
                 lock (_filelockStatic)
                 {
                     return regProgKey.GetValue("DefaultDataSource", "No match Found - DefaultDataSource").ToString();
@@ -57,7 +58,7 @@ namespace Common
         {
             get
             {
-                RegistryKey regProgKey = regHBSPath.OpenSubKey("CurrentConfig");
+                using (RegistryKey regProgKey = regHBSPath.OpenSubKey("CurrentConfig"))
                 lock (_filelockStatic)
                 {
                     return regProgKey.GetValue("DefaultDatabase", "No match Found - DefaultDatabase").ToString();
@@ -69,7 +70,7 @@ namespace Common
         {
             get
             {
-                RegistryKey regProgKey = regHBSPath.OpenSubKey("HBSServices");
+                using (RegistryKey regProgKey = regHBSPath.OpenSubKey("HBSServices"))
                 lock (_filelockStatic)
                 {
                     return regProgKey.GetValue("EVV_URL", "Not Found").ToString();
@@ -81,7 +82,7 @@ namespace Common
             get
             {
                 // The ODBC DSN named by DefaultDataSource supplies the server name.
-                RegistryKey regProgKey = regODBCPath.OpenSubKey(DefaultDataSource);
+                using (RegistryKey regProgKey = regODBCPath.OpenSubKey(DefaultDataSource))
                 lock (_filelockStatic)
                 {
                     return regProgKey.GetValue("Server", "No match Found - Server").ToString();
@@ -92,7 +93,7 @@ namespace Common
         {
             // The DSN name is DefaultDataSource with sqlServerNo appended; a null sqlServerNo
             // concatenates as nothing.
-            RegistryKey regProgKey = regODBCPath.OpenSubKey(DefaultDataSource + sqlServerNo);
+            using (RegistryKey regProgKey = regODBCPath.OpenSubKey(DefaultDataSource + sqlServerNo))
             lock (_filelockStatic)
             {
                 return regProgKey.GetValue("Server", "No match Found - Server").ToString();
@@ -100,14 +101,14 @@ namespace Common
         }
         public string DataSourceLookup(string dsName)
         {
-            RegistryKey regProgKey = regODBCPath.OpenSubKey(DefaultDataSource);
+            using (RegistryKey regProgKey = regODBCPath.OpenSubKey(dsName))
             lock (_filelockStatic)
             {
                 string dataSource = regProgKey.GetValue("Server", "No match Found - Server").ToString();
                 temp = "MultipleActiveResultSets=True;";
                 // Substring(0, 9) throws when the DSN name is shorter than nine characters, so
                 // names must be at least that long; the check ignores case.
-                if (DefaultDataSource.ToLower().Substring(0, 9) == "mssqlauth")
+                if (dsName.ToLower().Substring(0, 9) == "mssqlauth")
                 {
                     temp += string.Format("data source={0};persist security info=True;User ID={1};Password={2};",
                                                 dataSource, Utility.getWindowsUserId(), Utility.EncodeDecode(readReg("SQLPassword2")));
@@ -127,6 +128,7 @@ namespace Common
             {
                 RegistryKey regProgKey = regODBCPath.OpenSubKey(dataSource);
                 string dataSrc = regProgKey.GetValue("Server", "No match Found - Server").ToString();
+                regProgKey.Dispose();
 
                 SqlConnectionStringBuilder sqlBuilder = new SqlConnectionStringBuilder();
                 // DSNs whose names start with "mssqlauth" use SQL logins over TCP with the port
@@ -193,7 +195,7 @@ namespace Common
         /// </summary>
         public string CurrentDbConn(string dataSource)
         {
-            RegistryKey regProgKey = regODBCPath.OpenSubKey(dataSource);
+            using (RegistryKey regProgKey = regODBCPath.OpenSubKey(dataSource))
             lock (_filelockStatic)
             {
                 string dataSrc = regProgKey.GetValue("Server", "No match Found - Server").ToString();
@@ -221,7 +223,7 @@ namespace Common
         /// </summary>
         public string readReg(string regKey)
         {
-            RegistryKey regProgKey = regHBSPath.OpenSubKey("CurrentConfig");
+            using (RegistryKey regProgKey = regHBSPath.OpenSubKey("CurrentConfig"))
             lock (_filelockStatic)
             {
                 return regProgKey.GetValue(regKey, "failed").ToString();
@@ -234,7 +236,7 @@ namespace Common
         public virtual DateTime getTimeStamp()
         {
             string timeDateStamp;
-            RegistryKey regDBKey = regHBSPath.OpenSubKey("Telephony");
+            using (RegistryKey regDBKey = regHBSPath.OpenSubKey("Telephony"))
             lock (_filelockStatic)
             {
                 // Registry.GetValue needs a full key path, which RegistryKey.ToString supplies.
@@ -252,7 +254,7 @@ namespace Common
         public DateTime getDay()
         {
             string timeDateStamp;
-            RegistryKey regDBKey = regHBSPath.OpenSubKey("Telephony");
+            using (RegistryKey regDBKey = regHBSPath.OpenSubKey("Telephony"))
             lock (_filelockStatic)
             {
                 timeDateStamp = (string)Registry.GetValue(regDBKey.ToString(), dataBaseName, "0001-01-01 00:00:00|0001-01-01");
@@ -280,7 +282,9 @@ namespace Common
             {
                 timeDateStamp = "0001-01-01 00:00:00|0001-01-01";
             }
-            string[] temp = timeDateStamp.Split('|');
+            // A value without the "|day" part, as updateDBStatus writes it, gets an empty day
+            // that the current date then replaces.
+            string[] temp = (timeDateStamp + "|").Split('|');
             // The day part uses the current culture's DateTime.ToString, so it must be parsed back
             // under the same culture.
             if (temp[1] != dbTime.Date.ToString())
@@ -289,6 +293,7 @@ namespace Common
             }
             timeDateStamp = string.Format("{0}-{1:00}-{2:00} {3:00}:{4:00}:{5:00}|{6}",
                                     dbTime.Year, dbTime.Month, dbTime.Day, dbTime.Hour, dbTime.Minute, dbTime.Second, temp[1]);
+            using (regDBKey)
             lock (_filelockStatic)
             {
                 Registry.SetValue(regDBKey.ToString(), dataBaseName, timeDateStamp);
@@ -303,6 +308,7 @@ namespace Common
             DateTime localTime = DateTime.Now;
             msg = string.Format("{0}-{1:00}-{2:00}-{3:00}:{4:00}:{5:00}\t {6}",
                                 localTime.Year, localTime.Month, localTime.Day, localTime.Hour, localTime.Minute, localTime.Second, msg);
+            using (regProgKey)
             lock (_filelockStatic)
             {
                 regProgKey.SetValue(regKey, msg);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Common
 {
@@ -98,10 +99,10 @@ namespace Common
             {
                 if (!String.IsNullOrEmpty(utcTimeString))
                 {
-                     // Passing a US/ name gives an IANA id here, which FindSystemTimeZoneById on
-                     // Windows does not resolve, so that path falls into the catch.
-                     dt = TimeZoneInfo.ConvertTime( new DateTimeOffset(DateTime.Parse(utcTimeString)) ,
-                        TimeZoneInfo.FindSystemTimeZoneById(TimeZoneIds.getTimeZone(timezoneId)));
+                     // A time without a zone marker is UTC. A US/ name takes both mapping steps to
+                     // reach its Windows zone id.
+                     dt = TimeZoneInfo.ConvertTime( new DateTimeOffset(DateTime.Parse(utcTimeString, null, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal)) ,
+                        TimeZoneInfo.FindSystemTimeZoneById(TimeZoneIds.getTimeZone(timezoneId.StartsWith("US/") ? TimeZoneIds.getTimeZone(timezoneId) : timezoneId)));
                 }
                 else
                 {
@@ -120,8 +121,8 @@ namespace Common
         /// </summary>
         public static string utcToLocal(string timezoneId, string utcTimeString)
         {
-            return TimeZoneInfo.ConvertTimeFromUtc(DateTime.SpecifyKind(DateTime.Parse(utcTimeString), DateTimeKind.Utc),
-                            TimeZoneInfo.FindSystemTimeZoneById(TimeZoneIds.getTimeZone(timezoneId))).ToString();
+            return TimeZoneInfo.ConvertTimeFromUtc(DateTime.SpecifyKind(DateTime.Parse(utcTimeString, null, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal), DateTimeKind.Utc),
+                            TimeZoneInfo.FindSystemTimeZoneById(TimeZoneIds.getTimeZone(timezoneId.StartsWith("US/") ? TimeZoneIds.getTimeZone(timezoneId) : timezoneId))).ToString();
         }
     }
 }

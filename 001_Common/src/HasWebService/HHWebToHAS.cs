@@ -113,7 +113,6 @@ namespace HasWebService {
                 byte[] response = wb.UploadValues(fullUrl, "POST", data);
                 string responseInString =
                     Encoding.UTF8.GetString(response);
-                wb.Dispose();
 
                 xd.LoadXml(responseInString);
 
@@ -130,6 +129,8 @@ namespace HasWebService {
                 EventLogging.writeEventLog("Login failed for userId: '" + username + "' SiteName: '" + hbsSystem.siteName +
                                               "' Exception: '" + ex.Message + "'", 'E');
                 token = "";
+            } finally {
+                wb.Dispose();
             }
 
             return (token.Length > 0);
@@ -165,8 +166,9 @@ namespace HasWebService {
 
                 if (threadClass.bShouldRun) {
                     EventLogging.writeEventLog($"DB: '{this.hbsSystem.dbName}' Login failed user: '{username}' Sleeping for '{reloginInterval / 60000}'", 'W');
-                    ManualResetEvent unused = new System.Threading.ManualResetEvent(false);
-                    unused.WaitOne(reloginInterval);
+                    using (ManualResetEvent unused = new System.Threading.ManualResetEvent(false)) {
+                        unused.WaitOne(reloginInterval);
+                    }
                 }
             }
         }
@@ -185,12 +187,14 @@ namespace HasWebService {
             try {
                 string url = baseUrl + "/getData/";
                 string response = makeRequest(url, false, null);
-                // parse data, check integrity of record and update HAS DB
-                if (!loadData(response)) {
-                    return false;
-                }
+                // parse data, check integrity of record and update HAS DB; what was processed is
+                // acknowledged even when the reply also failed
+                bool loaded = loadData(response);
                 if (processedXML.Count > 0) {
                     acknowledge(processedXML);
+                }
+                if (!loaded) {
+                    return false;
                 }
             }
             catch (Exception ex) {
@@ -233,14 +237,15 @@ namespace HasWebService {
                 xd.LoadXml(response);
             } catch (Exception ex) {
                 EventLogging.writeEventLog("DB: '" + hbsSystem.dbName + "' XML load failed. XML: '" + response + "', Error: '" + ex.Message + "' ", 'E');
+                // A missing uuid or root tag leaves that part of the failure entry empty.
                 int startPosition = response.IndexOf("uuid") + 6;
-                int endPosition = (response.Substring(startPosition, response.Length - startPosition)).IndexOf("'");
+                int endPosition = startPosition > 5 && startPosition <= response.Length ? (response.Substring(startPosition, response.Length - startPosition)).IndexOf("'") : -1;
                 int contactPosition = response.IndexOf("<HHSOS>") + 7;
-                string contactTag = response.Substring(contactPosition, response.Length - contactPosition);
+                string contactTag = contactPosition > 6 ? response.Substring(contactPosition, response.Length - contactPosition) : "";
                 contactPosition = contactTag.IndexOf("<");
                 int contactEnd = contactTag.IndexOf(">");
-                string contactValue = contactTag.Substring(contactPosition + 1, contactEnd - 3);
-                string uid = response.Substring(startPosition, endPosition);
+                string contactValue = contactPosition > -1 && contactEnd > contactPosition ? contactTag.Substring(contactPosition + 1, contactEnd - contactPosition - 1) : "";
+                string uid = endPosition > -1 ? response.Substring(startPosition, endPosition) : "";
                 processedXML.Add(contactValue + "|" + uid + "|false|XXX|" + ex.Message);
                 return false;
             }
@@ -424,7 +429,7 @@ namespace HasWebService {
                 }
 
                 xmlDoc.LoadXml(makeRequest(url, true, parameters));
-                nl = metadata.GetElementsByTagName("ERROR");
+                nl = xmlDoc.GetElementsByTagName("ERROR");
                 if (nl.Count > 0) {
                     error = Utility.StripHighAscii(nl[0].InnerText.Trim()).Trim();
                 } else {
@@ -455,21 +460,23 @@ namespace HasWebService {
         private string makeRequest(string url, bool doPost, NameValueCollection postData) {
             WebClient wbClient = new WebClient();
             string response = null;
-            wbClient.Headers.Add("Cookie", "JSESSIONID=" + token);
-            if (doPost) {
-                if (postData == null) {
-                    postData = new NameValueCollection();
+            try {
+                wbClient.Headers.Add("Cookie", "JSESSIONID=" + token);
+                if (doPost) {
+                    if (postData == null) {
+                        postData = new NameValueCollection();
+                    }
+
+                    byte[] responseArray = null;
+                    responseArray = wbClient.UploadValues(url, postData);
+                    response = Encoding.UTF8.GetString(responseArray);
                 }
-
-                byte[] responseArray = null;
-                responseArray = wbClient.UploadValues(url, postData);
-                response = Encoding.ASCII.GetString(responseArray);
+                else {
+                    response = wbClient.DownloadString(url + "?hhsosSessionKey=" + token);
+                }
+            } finally {
+                wbClient.Dispose();
             }
-            else {
-                response = wbClient.DownloadString(url + "?hhsosSessionKey=" + token);
-            }
-
-            wbClient.Dispose();
             return response;
         }
     }

@@ -296,6 +296,7 @@ namespace HasWebService
                 strUserId = Common.Utility.getWindowsUserId();
 
                 string strSql = "select * from Adm_Entity where Entity_Type = @entityType and Entity_Code = @entityCode ";
+                iEntityId = 0;
                 using (cmd = new SqlCommand(strSql, hbsSystem.sqlDbConnection))
                 {
                     cmd.Parameters.AddWithValue("@entityType", strEntityType ?? "");
@@ -308,12 +309,15 @@ namespace HasWebService
                             // A null Terminate_Date becomes DateTime.MinValue, whose Year of 1 is
                             // what UpdateDB tests to mean "no termination date".
                             terminateDate = rdr["Terminate_Date"] as DateTime? ?? default(DateTime);
+                            // An employee's stored scheduling and staffing flags, the third and
+                            // fourth characters of Medicare_No, are kept when UpdateDB rewrites it.
+                            string storedFlags = (rdr["Medicare_No"] as string ?? "").PadRight(4, 'N');
+                            medicareNo.pessimisticScheduling = storedFlags.Substring(2, 1);
+                            medicareNo.staffing = storedFlags.Substring(3, 1);
                         }
                     }
                 }
 
-                // iEntityId is never reset before this lookup, so a value left from an earlier
-                // call on the same object can select the update path for a new code.
                 if (iEntityId > 0)
                     bUpdated = true;
                 else
@@ -322,7 +326,7 @@ namespace HasWebService
                 // The phone rows are keyed by iEntityId, which UpdateDB refreshes from the
                 // database after the write, so phones must be written after it.
                 this.UpdateDB();
-                if (phones.Count != 0)
+                if (phones.Count != 0 && strMessage == "")
                 {
                     string phone = "";
                     HasPhone entityPhone = new HasPhone(hbsSystem.sqlDbConnection);
@@ -439,7 +443,8 @@ namespace HasWebService
                     dbSql = buildSQL(dbSql, strSocSecNo, strColnames[18], 11);
                 if (!string.IsNullOrEmpty(strFedTaxID))
                     dbSql = buildSQL(dbSql, strFedTaxID, strColnames[19], 20);
-                if (!string.IsNullOrEmpty(strMedicareNo))
+                // An employee's Medicare_No holds the flags written below instead.
+                if (!string.IsNullOrEmpty(strMedicareNo) && strEntityType != "Employee")
                     dbSql = buildSQL(dbSql, strMedicareNo, strColnames[20], 20);
                 if (!string.IsNullOrEmpty(strMedicaidNo))
                     dbSql = buildSQL(dbSql, strMedicaidNo, strColnames[21], 20);
@@ -466,9 +471,7 @@ namespace HasWebService
                     //Terminated was Is_Active, include it.
                     medicareNo.terminated = strIsActive == "N" ? "Y" : "N";
                     // Unlike other columns this is written as a literal, not a parameter. The
-                    // scheduling and staffing flags are only set on the insert path, so on an
-                    // update they are empty unless this object inserted earlier, and the column
-                    // may shrink to two characters.
+                    // scheduling and staffing flags are those Export read from the stored row.
                     dbSql = dbSql +
                         " " + strColnames[20] + "='" + medicareNo.contract + medicareNo.terminated +
                         medicareNo.pessimisticScheduling + medicareNo.staffing + "', ";
@@ -601,9 +604,8 @@ namespace HasWebService
             }
             catch (Exception exc)
             {
-                // A database failure is reported through strMessage so Export returns false. The
-                // id is then not refreshed, and Export still proceeds to phones with the previous
-                // id.
+                // A database failure is reported through strMessage so Export returns false and
+                // writes no phones.
                 strMessage = exc.Message;
                 return;
             }

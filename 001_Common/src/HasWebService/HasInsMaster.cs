@@ -46,12 +46,11 @@ namespace HasWebService
             using (command = new SqlCommand(sql.ToString(), sqlConnect))
             {
                 command.Parameters.AddWithValue("@EntityId", insEntity.iEntityId);
+                bUpdated = false;
                 using (rdr = command.ExecuteReader())
                 {
                     while (rdr.Read())
                     {
-                        // bUpdated is never reset in this method, so a reused instance takes the
-                        // update path even when no row was found, with insuranceId 0.
                         bUpdated = true;
                         insuranceId = rdr["Insurance_ID"] as int? ?? default(int);
                         wapBillEditType = rdr["Bill_Edit_Types"] as String ?? "";

@@ -106,9 +106,14 @@ namespace com.torrador.taldaren.util
 		[LineNumberTable(147)]
 		public override Number parse(string source, ParsePosition parsePosition)
 		{
-			// Reads from the position's index to the end of the string as a decimal int. Any
-			// non-digit in that remainder throws NumberFormatException.
-			return global::java.lang.Integer.valueOf(parsePosition != null ? global::java.lang.Integer.parseInt(source.Substring(parsePosition.getIndex())) : global::java.lang.Integer.parseInt(source));
+			// Reads from the position's index to the end of the string as a decimal int, and moves
+			// the index to the end. Any non-digit in that remainder throws NumberFormatException.
+			Number result = global::java.lang.Integer.valueOf(parsePosition != null ? global::java.lang.Integer.parseInt(source.Substring(parsePosition.getIndex())) : global::java.lang.Integer.parseInt(source));
+			if (parsePosition != null)
+			{
+				parsePosition.setIndex(source.Length);
+			}
+			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -105,16 +105,34 @@ namespace com.torrador.taldaren.util
 					index++;
 					if (digit < 0)
 					{
-						return defaultValue;
+						if (onErrorUseDefault)
+						{
+							return defaultValue;
+						}
+						throw new NumberFormatException(new StringBuilder().append("Invalid character in number: \"").append(s)
+							.append("\"")
+							.toString());
 					}
 					if (result < multmin)
 					{
-						return defaultValue;
+						if (onErrorUseDefault)
+						{
+							return defaultValue;
+						}
+						throw new NumberFormatException(new StringBuilder().append("Number out of range: \"").append(s)
+							.append("\"")
+							.toString());
 					}
 					result *= radix;
 					if (result < limit + digit)
 					{
-						return defaultValue;
+						if (onErrorUseDefault)
+						{
+							return defaultValue;
+						}
+						throw new NumberFormatException(new StringBuilder().append("Number out of range: \"").append(s)
+							.append("\"")
+							.toString());
 					}
 					result -= digit;
 				}

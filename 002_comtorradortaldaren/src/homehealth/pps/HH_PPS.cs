@@ -63,8 +63,8 @@ namespace com.torrador.taldaren.homehealth.pps
 					{
 						properties = homeHealthFactory.getProperties();
 					}
-					initComplete = true;
 					readerFactory.init(properties);
+					initComplete = true;
 					if (properties != null)
 					{
 						string interval = properties.getProperty("gcInterval");

@@ -78,8 +78,8 @@ namespace com.torrador.taldaren.homehealth.test
                       Console.WriteLine("Found input record number " + recordNumber);
                    }
 
-                   HomeHealthRecordIF record = converterReader.convertToHomeHealthRec(text, recordNumber);
-                   recordNumber++;
+                   // The number advances even for a line that fails to convert.
+                   HomeHealthRecordIF record = converterReader.convertToHomeHealthRec(text, recordNumber++);
 
                    homeHealthRecords.add(record);
                 }
@@ -219,9 +219,9 @@ namespace com.torrador.taldaren.homehealth.test
              foreach (string arg in args)
              {
                 // Only the text after the first '=' up to any further '=' becomes the value, and a
-                // recognized name needs an '=' to have a value. Unrecognized names are ignored and
+                // recognized name without an '=' gets an empty value. Unrecognized names are ignored and
                 // not counted; a repeated name overwrites the earlier value and counts again.
-                string[] parts = arg.Split('=');
+                string[] parts = (arg + "=").Split('=');
                 if (string.Equals("CONFIG", parts[0], StringComparison.OrdinalIgnoreCase))
                 {
                    argCount++;
@@ -261,7 +261,15 @@ namespace com.torrador.taldaren.homehealth.test
                 // set, not null.
                 try
                 {
-                   properties.load(new java.io.FileInputStream(configFilename));
+                   java.io.FileInputStream configStream = new java.io.FileInputStream(configFilename);
+                   try
+                   {
+                      properties.load(configStream);
+                   }
+                   finally
+                   {
+                      configStream.close();
+                   }
                 }
                 catch (java.io.IOException e)
                 {

@@ -60,7 +60,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					if (!diagnosisCodeIF2.isEmpty())
 					{
 						diagnosisCodeIF2.setValidForScoring(false);
-						ScoringEventFormatter.fireScoringCodeEligible(listeners, grouper, null, i, diagnosisCodeIF);
+						ScoringEventFormatter.fireIssueEvent(listeners, grouper, null, "Diagnosis Code '" + diagnosisCodeIF2.getCode() + "' at position " + (i + 7) + " is NOT valid for scoring because code in position " + (i + 1) + " is valid for scoring.");
 					}
 					diagnosisCodeIF2 = record.getOptionalDiagnosisCode4(i);
 					if (!diagnosisCodeIF2.isEmpty())

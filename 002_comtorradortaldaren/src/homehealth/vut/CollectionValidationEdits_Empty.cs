@@ -109,7 +109,7 @@ namespace com.torrador.taldaren.homehealth.vut
 
 		public virtual object[] toArray()
 		{
-			return null;
+			return new object[0];
 		}
 
 		[Signature("<T:Ljava/lang/Object;>([TT;)[TT;")]
@@ -126,7 +126,7 @@ namespace com.torrador.taldaren.homehealth.vut
 		[Signature("(Ljava/util/Collection<*>;)Z")]
 		public virtual bool containsAll(Collection c)
 		{
-			return false;
+			return c.isEmpty();
 		}
 
 		[Signature("(Ljava/util/Collection<+Lcom/torrador/taldaren/homehealth/vut/proto/OasisValidationEditIF;>;)Z")]

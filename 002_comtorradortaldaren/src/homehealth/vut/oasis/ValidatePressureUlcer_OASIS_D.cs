@@ -80,11 +80,9 @@ namespace com.torrador.taldaren.homehealth.vut.oasis {
                 string nonStageableCoverage = java.lang.String.instancehelper_trim(recordD.getNSTG_CVRG());
                 string nonStageableDeepTissue = java.lang.String.instancehelper_trim(recordD.getNSTG_DEEP_TISUE());
                 string nonStageableDressing = java.lang.String.instancehelper_trim(recordD.getNSTG_DRSG());
-                // These two flags use the untrimmed reason, while the outer test uses the trimmed
-                // one. Both can be 0 even when the outer test passes, and then every reason-gated
-                // rule below is skipped.
-                int firstReasonGroup = com.torrador.taldaren.util.ValidateUtils.isValidValue(record.getASSMT_REASON(), new string[][] {AbstractItemValidator.ii}) ? 1 : 0;
-                int secondReasonGroup = com.torrador.taldaren.util.ValidateUtils.isValidValue(record.getASSMT_REASON(), new string[][] {AbstractItemValidator.ik}) ? 1 : 0;
+                // These two flags use the trimmed reason, as the outer test does.
+                int firstReasonGroup = com.torrador.taldaren.util.ValidateUtils.isValidValue(reason, new string[][] {AbstractItemValidator.ii}) ? 1 : 0;
+                int secondReasonGroup = com.torrador.taldaren.util.ValidateUtils.isValidValue(reason, new string[][] {AbstractItemValidator.ik}) ? 1 : 0;
                 // An empty answer is not flagged here. The value check on the same item further
                 // down flags anything outside lu and lv, so a bad answer can be counted twice.
                 if (!com.torrador.taldaren.util.ValidateUtils.isEmpty(unhealedStage2) && !com.torrador.taldaren.util.ValidateUtils.isNumeric(unhealedStage2)) {
