@@ -24,7 +24,7 @@ namespace Tests
         public StandIn()
         {
             string dll = Directory.GetFiles(Path.Combine(Root, "stubs", "SqlServer", "bin"), "SqlServerStandIn.dll", SearchOption.AllDirectories).First();
-            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --schema \"" + Path.Combine(Root, "001_Common", "src", "HasWebService", "Schema.sql") + "\"")
+            server = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" --schema \"" + Path.Combine(Root, "src", "HasWebService", "Schema.sql") + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

@@ -21,7 +21,7 @@ namespace SqlServerStandIn
         public static int Main(string[] args)
         {
             int port = 0;
-            string schema = Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "001_Common", "src", "HasWebService", "Schema.sql");
+            string schema = Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "src", "HasWebService", "Schema.sql");
             string db = ":memory:";
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
