@@ -105,23 +105,23 @@ namespace Common
             lock (_filelockStatic)
             {
                 string dataSource = regProgKey.GetValue("Server", "No match Found - Server").ToString();
-                temp = "MultipleActiveResultSets=True;";
+                connectionString = "MultipleActiveResultSets=True;";
                 // Substring(0, 9) throws when the DSN name is shorter than nine characters, so
                 // names must be at least that long; the check ignores case.
                 if (dsName.ToLower().Substring(0, 9) == "mssqlauth")
                 {
-                    temp += string.Format("data source={0};persist security info=True;User ID={1};Password={2};",
+                    connectionString += string.Format("data source={0};persist security info=True;User ID={1};Password={2};",
                                                 dataSource, Utility.getWindowsUserId(), Utility.EncodeDecode(readReg("SQLPassword2")));
                 }
                 else
                 {
-                    temp += string.Format("Trusted_Connection=yes;integrated security=SSPI;data source={0};", dataSource);
+                    connectionString += string.Format("Trusted_Connection=yes;integrated security=SSPI;data source={0};", dataSource);
                 }
-                return temp;
+                return connectionString;
             }
         }
         public string sqlServerNo { get; set; }
-        private string temp;
+        private string connectionString;
         public string CreateDbConnection(string dataSource, string dbName)
         {
             lock (_filelockStatic)
@@ -284,15 +284,15 @@ namespace Common
             }
             // A value without the "|day" part, as updateDBStatus writes it, gets an empty day
             // that the current date then replaces.
-            string[] temp = (timeDateStamp + "|").Split('|');
+            string[] timeAndDay = (timeDateStamp + "|").Split('|');
             // The day part uses the current culture's DateTime.ToString, so it must be parsed back
             // under the same culture.
-            if (temp[1] != dbTime.Date.ToString())
+            if (timeAndDay[1] != dbTime.Date.ToString())
             {
-                temp[1] = dbTime.Date.ToString();
+                timeAndDay[1] = dbTime.Date.ToString();
             }
             timeDateStamp = string.Format("{0}-{1:00}-{2:00} {3:00}:{4:00}:{5:00}|{6}",
-                                    dbTime.Year, dbTime.Month, dbTime.Day, dbTime.Hour, dbTime.Minute, dbTime.Second, temp[1]);
+                                    dbTime.Year, dbTime.Month, dbTime.Day, dbTime.Hour, dbTime.Minute, dbTime.Second, timeAndDay[1]);
             using (regDBKey)
             lock (_filelockStatic)
             {

@@ -109,9 +109,8 @@ namespace Common
                     dt = new DateTimeOffset();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var x = ex.Message;
                 dt = new DateTimeOffset();
             }
             return dt.DateTime.ToString();
