@@ -74,7 +74,7 @@ namespace HasWebService
             {
                 if (!stateCodes.validateStateCode(value))
                 {
-                    strMessage = String.Format("Missing or invalid state code");
+                    strMessage = "Missing or invalid state code";
                     return;
                 }
                 else
@@ -105,7 +105,7 @@ namespace HasWebService
                             strZip = String.Format("{0} {1}", strZipTemp.Substring(0, 5), strZipTemp.Substring(5, 4));
                             break;
                         default:
-                            strMessage = String.Format("If zip is entered it must be either 5 or 9 characters long.");
+                            strMessage = "If zip is entered it must be either 5 or 9 characters long.";
                             break;
                     }
                 }
@@ -223,12 +223,12 @@ namespace HasWebService
             // Export still sees the message and skips the write.
             if (strEntityCode == "")
             {
-                strMessage = String.Format("record contained no entity code");
+                strMessage = "record contained no entity code";
             }
 
             if (strEntityCode.Length > 12)
             {
-                strMessage = String.Format("entity code may not be longer than 12 characters");
+                strMessage = "entity code may not be longer than 12 characters";
                 return;
             }
 
@@ -239,7 +239,7 @@ namespace HasWebService
                 // ref without failing.
                 if (utils.ContainSpecialCharsAlt(ref strNameLast, false) || utils.ContainSpecialCharsAlt(ref strNameFirst, false))
                 {
-                    strMessage = String.Format("Invalid characters found in Doctor Name");
+                    strMessage = "Invalid characters found in Doctor Name";
                     return;
                 }
             }
@@ -282,14 +282,12 @@ namespace HasWebService
         /// </summary>
         public bool Export()
         {
-            Utilities _utils = new Utilities();
-            
             if (strMessage == null || strMessage == "")
             {
                 if (hbsSystem.sqlDbConnection.State != ConnectionState.Open)
                 {
-                    try { _utils.Add(strIfacePath, "DB Connection Not Open. ReTrying"); hbsSystem.sqlDbConnection.Open(); }
-                    catch (Exception x) { _utils.Add(strIfacePath, "DB Connection Not Open. ReTry Failed"); throw new Exception("DB Connection Not Open. ReTry Failed: " + x); }
+                    try { utils.Add(strIfacePath, "DB Connection Not Open. ReTrying"); hbsSystem.sqlDbConnection.Open(); }
+                    catch (Exception x) { utils.Add(strIfacePath, "DB Connection Not Open. ReTry Failed"); throw new Exception("DB Connection Not Open. ReTry Failed: " + x); }
 
                 }
 

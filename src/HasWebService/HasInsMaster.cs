@@ -124,7 +124,7 @@ namespace HasWebService
                 // The plan code is always 'Master', Is_PPS is 'N' and PPS_Type is 'Medicare'.
                 // Every @null placeholder shares the single DBNull parameter.
                 sql.Append("values (@iEntityId,@strEntityCode,'Master',@lastName,@null,@null,@null,@null,@null,@null,@null,@null,'N','Medicare',");
-                sql.Append("@null,@strBillEditTypes,@null,@currentDate,@pdgmDate,@finalOnluDate) ");
+                sql.Append("@null,@strBillEditTypes,@null,@currentDate,@pdgmDate,@finalOnlyDate) ");
                 using (command = new SqlCommand(sql.ToString(), sqlConnect))
                 {
                     command.Parameters.AddWithValue("@null", DBNull.Value);
@@ -133,7 +133,7 @@ namespace HasWebService
                     command.Parameters.AddWithValue("@lastName", lastName);
                     command.Parameters.AddWithValue("@strBillEditTypes", wapBillEditType); //Factoring WAP Edit Type
                     command.Parameters.AddWithValue("@pdgmDate", "01/01/2020");
-                    command.Parameters.AddWithValue("@finalOnluDate", "01/01/2022");
+                    command.Parameters.AddWithValue("@finalOnlyDate", "01/01/2022");
                     command.Parameters.AddWithValue("@currentDate", DateTimeEx.Truncate(System.DateTime.Now));
                     command.ExecuteNonQuery();
                     return true;
