@@ -166,8 +166,8 @@ namespace HasWebService {
 
                 if (threadClass.bShouldRun) {
                     EventLogging.writeEventLog($"DB: '{this.hbsSystem.dbName}' Login failed user: '{username}' Sleeping for '{reloginInterval / 60000}'", 'W');
-                    using (ManualResetEvent unused = new System.Threading.ManualResetEvent(false)) {
-                        unused.WaitOne(reloginInterval);
+                    using (ManualResetEvent reloginWait = new ManualResetEvent(false)) {
+                        reloginWait.WaitOne(reloginInterval);
                     }
                 }
             }
@@ -214,14 +214,12 @@ namespace HasWebService {
         /// </summary>
         private bool getLocalData() {
             bool blnReturn = true;
-            Utilities eLog = new Utilities();
-
             DirectoryInfo d = new DirectoryInfo(ClinicalFolder);
             FileInfo[] files = d.GetFiles("*.xml");
 
             foreach (FileInfo file in files) {
                 processedXML.Clear();
-                var result = eLog.ReadAndDeleteXml(file.FullName);
+                var result = errorlog.ReadAndDeleteXml(file.FullName);
                 if (!string.IsNullOrEmpty(result)) {
                     loadData(result);
                 }
@@ -273,7 +271,6 @@ namespace HasWebService {
                     }
 
                     if (records.Count > 0) {
-                        Utilities errorLog = new Utilities();
                         foreach (XmlNode node in records) {
                             string strUUID = string.Empty;
                             if (Utility.IsValidXml(node.OuterXml)) {
@@ -453,8 +450,7 @@ namespace HasWebService {
         }
 
         private static SecurityProtocolType supportedProtocols() {
-            // TLS 1.2 (3072) and TLS 1.1 (768) are not named in the .NET 4.0 enum
-            return (SecurityProtocolType)3072 | (SecurityProtocolType)768 | SecurityProtocolType.Tls;
+            return SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls;
         }
 
         private string makeRequest(string url, bool doPost, NameValueCollection postData) {
@@ -467,8 +463,7 @@ namespace HasWebService {
                         postData = new NameValueCollection();
                     }
 
-                    byte[] responseArray = null;
-                    responseArray = wbClient.UploadValues(url, postData);
+                    byte[] responseArray = wbClient.UploadValues(url, postData);
                     response = Encoding.UTF8.GetString(responseArray);
                 }
                 else {
