@@ -95,7 +95,7 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 		{
 			// The edit ids listed here should match the edits that validate can add. Both places
 			// need to change together.
-			return getEditIdsUsed_base(new OasisEditIF[]{OasisEditsEN.nk, OasisEditsEN.nf, OasisEditsEN.rq, OasisEditsEN.rs, OasisEditsEN.ru, OasisEditsEN.rw, OasisEditsEN.ry, OasisEditsEN.sf, OasisEditsEN.vu, OasisEditsEN.vw, OasisEditsEN.vz});
+			return getEditIdsUsed_base(new OasisEditIF[]{OasisEditsEN.nk, OasisEditsEN.nf, OasisEditsEN.rq, OasisEditsEN.rs, OasisEditsEN.ru, OasisEditsEN.rw, OasisEditsEN.ry, OasisEditsEN.EDIT_4210, OasisEditsEN.EDIT_5110, OasisEditsEN.EDIT_5120, OasisEditsEN.EDIT_5130});
 		}
 
 		/// <summary>
@@ -203,14 +203,14 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 				if (!ValidateUtils.isEmpty(stage2) || !ValidateUtils.isEmpty(stage3) || !ValidateUtils.isEmpty(stage4) || !ValidateUtils.isEmpty(unstag1) || !ValidateUtils.isEmpty(unstag2) || !ValidateUtils.isEmpty(unstag3) || !ValidateUtils.isEmpty(status))
 				{
 					numErrorsFound++;
-					edits.add(new OasisValidationEdit(OasisEditsEN.vu, new HHOasisDataItem("M1306_UNHLD_STG2_PRSR_ULCR", numUnhealedStageTwoPrsrUlcers)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vu, new HHOasisDataItem("M1308_NBR_PRSULC_STG2", stage2)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vu, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", stage3)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vu, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", stage4)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vu, new HHOasisDataItem("M1308_NSTG_CVRG", unstag1)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vu, new HHOasisDataItem("M1308_NSTG_DRSG", unstag3)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vu, new HHOasisDataItem("M1308_NSTG_DEEP_TISUE", unstag2)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vu, new HHOasisDataItem("M1320_STUS_PRBLM_PRSR_ULCR", status)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5110, new HHOasisDataItem("M1306_UNHLD_STG2_PRSR_ULCR", numUnhealedStageTwoPrsrUlcers)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5110, new HHOasisDataItem("M1308_NBR_PRSULC_STG2", stage2)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5110, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", stage3)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5110, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", stage4)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5110, new HHOasisDataItem("M1308_NSTG_CVRG", unstag1)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5110, new HHOasisDataItem("M1308_NSTG_DRSG", unstag3)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5110, new HHOasisDataItem("M1308_NSTG_DEEP_TISUE", unstag2)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5110, new HHOasisDataItem("M1320_STUS_PRBLM_PRSR_ULCR", status)));
 				}
 			}
 			else if ("1".Equals(numUnhealedStageTwoPrsrUlcers))
@@ -221,23 +221,23 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 				if (ValidateUtils.isEmpty(stage2) || edits.isEditPresent("M1308_NBR_PRSULC_STG2") || ValidateUtils.isEmpty(stage3) || edits.isEditPresent("M1308_NBR_PRSULC_STG3") || ValidateUtils.isEmpty(stage4) || edits.isEditPresent("M1308_NBR_PRSULC_STG4") || ValidateUtils.isEmpty(unstag1) || edits.isEditPresent("M1308_NSTG_CVRG") || ValidateUtils.isEmpty(unstag2) || edits.isEditPresent("M1308_NSTG_DEEP_TISUE") || ValidateUtils.isEmpty(unstag3) || edits.isEditPresent("M1308_NSTG_DRSG"))
 				{
 					numErrorsFound++;
-					edits.add(new OasisValidationEdit(OasisEditsEN.vw, new HHOasisDataItem("M1306_UNHLD_STG2_PRSR_ULCR", numUnhealedStageTwoPrsrUlcers)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vw, new HHOasisDataItem("M1308_NBR_PRSULC_STG2", stage2)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vw, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", stage3)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vw, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", stage4)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vw, new HHOasisDataItem("M1308_NSTG_CVRG", unstag1)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vw, new HHOasisDataItem("M1308_NSTG_DRSG", unstag3)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vw, new HHOasisDataItem("M1308_NSTG_DEEP_TISUE", unstag2)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5120, new HHOasisDataItem("M1306_UNHLD_STG2_PRSR_ULCR", numUnhealedStageTwoPrsrUlcers)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5120, new HHOasisDataItem("M1308_NBR_PRSULC_STG2", stage2)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5120, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", stage3)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5120, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", stage4)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5120, new HHOasisDataItem("M1308_NSTG_CVRG", unstag1)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5120, new HHOasisDataItem("M1308_NSTG_DRSG", unstag3)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5120, new HHOasisDataItem("M1308_NSTG_DEEP_TISUE", unstag2)));
 				}
 				else if (ValidateUtils.isValidValue(stage2, ValidateUtils.CODE_VALUE_0) && ValidateUtils.isValidValue(stage3, ValidateUtils.CODE_VALUE_0) && ValidateUtils.isValidValue(stage4, ValidateUtils.CODE_VALUE_0) && ValidateUtils.isValidValue(unstag1, ValidateUtils.CODE_VALUE_0) && ValidateUtils.isValidValue(unstag3, ValidateUtils.CODE_VALUE_0) && ValidateUtils.isValidValue(unstag2, ValidateUtils.CODE_VALUE_0))
 				{
 					numErrorsFound++;
-					edits.add(new OasisValidationEdit(OasisEditsEN.vz, new HHOasisDataItem("M1308_NBR_PRSULC_STG2", stage2)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vz, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", stage3)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vz, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", stage4)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vz, new HHOasisDataItem("M1308_NSTG_CVRG", unstag1)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vz, new HHOasisDataItem("M1308_NSTG_DRSG", unstag3)));
-					edits.add(new OasisValidationEdit(OasisEditsEN.vz, new HHOasisDataItem("M1308_NSTG_DEEP_TISUE", unstag2)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5130, new HHOasisDataItem("M1308_NBR_PRSULC_STG2", stage2)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5130, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", stage3)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5130, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", stage4)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5130, new HHOasisDataItem("M1308_NSTG_CVRG", unstag1)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5130, new HHOasisDataItem("M1308_NSTG_DRSG", unstag3)));
+					edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_5130, new HHOasisDataItem("M1308_NSTG_DEEP_TISUE", unstag2)));
 				}
 			}
 			else
@@ -258,11 +258,11 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 							if (!"NA".Equals(recentlyHealedPressureUlcers))
 							{
 								numErrorsFound++;
-								edits.add(new OasisValidationEdit(OasisEditsEN.sf, new HHOasisDataItem("M1322_NBR_PRSULC_STG1", numNum3b)));
-								edits.add(new OasisValidationEdit(OasisEditsEN.sf, new HHOasisDataItem("M1308_NBR_PRSULC_STG2", stage2)));
-								edits.add(new OasisValidationEdit(OasisEditsEN.sf, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", stage3)));
-								edits.add(new OasisValidationEdit(OasisEditsEN.sf, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", stage4)));
-								edits.add(new OasisValidationEdit(OasisEditsEN.sf, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", recentlyHealedPressureUlcers)));
+								edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_4210, new HHOasisDataItem("M1322_NBR_PRSULC_STG1", numNum3b)));
+								edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_4210, new HHOasisDataItem("M1308_NBR_PRSULC_STG2", stage2)));
+								edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_4210, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", stage3)));
+								edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_4210, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", stage4)));
+								edits.add(new OasisValidationEdit(OasisEditsEN.EDIT_4210, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", recentlyHealedPressureUlcers)));
 							}
 						}
 					}

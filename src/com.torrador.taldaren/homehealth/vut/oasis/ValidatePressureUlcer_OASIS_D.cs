@@ -40,12 +40,12 @@ namespace com.torrador.taldaren.homehealth.vut.oasis {
                         com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.nk, 
                         com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.nf, 
                         com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.ry, 
-                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.sg, 
-                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vv, 
-                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vy, 
-                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wa, 
-                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wm, 
-                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn});
+                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_4211, 
+                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5111, 
+                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5122, 
+                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5131, 
+                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5660, 
+                        com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680});
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -133,27 +133,27 @@ namespace com.torrador.taldaren.homehealth.vut.oasis {
                 if (firstReasonGroup != 0) {
                     if (com.torrador.taldaren.util.ValidateUtils.isValidValue(stage2Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.nd})) {
                         errorCount++;
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wm, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5660, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
                     }
                     if (com.torrador.taldaren.util.ValidateUtils.isValidValue(stage3Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.nd})) {
                         errorCount++;
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wm, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5660, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
                     }
                     if (com.torrador.taldaren.util.ValidateUtils.isValidValue(stage4Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.nd})) {
                         errorCount++;
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wm, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5660, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
                     }
                     if (com.torrador.taldaren.util.ValidateUtils.isValidValue(nonStageableCoverage, new string[][] {com.torrador.taldaren.util.ValidateUtils.nd})) {
                         errorCount++;
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wm, new HHOasisDataItem("M1311_NSTG_CVRG_E1", nonStageableCoverage)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5660, new HHOasisDataItem("M1311_NSTG_CVRG_E1", nonStageableCoverage)));
                     }
                     if (com.torrador.taldaren.util.ValidateUtils.isValidValue(nonStageableDeepTissue, new string[][] {com.torrador.taldaren.util.ValidateUtils.nd})) {
                         errorCount++;
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wm, new HHOasisDataItem("M1311_NSTG_DEEP_TSUE_F1", nonStageableDeepTissue)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5660, new HHOasisDataItem("M1311_NSTG_DEEP_TSUE_F1", nonStageableDeepTissue)));
                     }
                     if (com.torrador.taldaren.util.ValidateUtils.isValidValue(nonStageableDressing, new string[][] {com.torrador.taldaren.util.ValidateUtils.nd})) {
                         errorCount++;
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wm, new HHOasisDataItem("M1311_NSTG_DRSG_D1", nonStageableDressing)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5660, new HHOasisDataItem("M1311_NSTG_DRSG_D1", nonStageableDressing)));
                     }
                 }
                 // When the unhealed answer is in lu, every stage 2 to 4 and non-stageable count
@@ -161,13 +161,13 @@ namespace com.torrador.taldaren.homehealth.vut.oasis {
                 if (com.torrador.taldaren.util.ValidateUtils.isValidValue(unhealedStage2, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu})) {
                     if (!com.torrador.taldaren.util.ValidateUtils.isEmpty(stage2Count) || !com.torrador.taldaren.util.ValidateUtils.isEmpty(stage3Count) || !com.torrador.taldaren.util.ValidateUtils.isEmpty(stage4Count) || !com.torrador.taldaren.util.ValidateUtils.isEmpty(nonStageableCoverage) || !com.torrador.taldaren.util.ValidateUtils.isEmpty(nonStageableDeepTissue) || !com.torrador.taldaren.util.ValidateUtils.isEmpty(nonStageableDressing)) {
                         errorCount++;
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vv, new HHOasisDataItem("M1306_UNHLD_STG2_PRSR_ULCR", unhealedStage2)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vv, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vv, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vv, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vv, new HHOasisDataItem("M1311_NSTG_CVRG_E1", nonStageableCoverage)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vv, new HHOasisDataItem("M1311_NSTG_DRSG_D1", nonStageableDressing)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vv, new HHOasisDataItem("M1311_NSTG_DEEP_TSUE_F1", nonStageableDeepTissue)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5111, new HHOasisDataItem("M1306_UNHLD_STG2_PRSR_ULCR", unhealedStage2)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5111, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5111, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5111, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5111, new HHOasisDataItem("M1311_NSTG_CVRG_E1", nonStageableCoverage)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5111, new HHOasisDataItem("M1311_NSTG_DRSG_D1", nonStageableDressing)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5111, new HHOasisDataItem("M1311_NSTG_DEEP_TSUE_F1", nonStageableDeepTissue)));
                     }
                 }
                 // When the answer is in lv, every one of those six counts must be filled and well
@@ -179,25 +179,25 @@ namespace com.torrador.taldaren.homehealth.vut.oasis {
                     // malformed counts from this rule.
                     if (com.torrador.taldaren.util.ValidateUtils.isEmpty(stage2Count) || edits.isEditPresent("M1311_NBR_PRSULC_STG2_A1") || com.torrador.taldaren.util.ValidateUtils.isEmpty(stage3Count) || edits.isEditPresent("M1311_NBR_PRSULC_STG3_B1") || com.torrador.taldaren.util.ValidateUtils.isEmpty(stage4Count) || edits.isEditPresent("M1311_NBR_PRSULC_STG4_C1") || com.torrador.taldaren.util.ValidateUtils.isEmpty(nonStageableCoverage) || edits.isEditPresent("M1311_NSTG_CVRG_E1") || com.torrador.taldaren.util.ValidateUtils.isEmpty(nonStageableDeepTissue) || edits.isEditPresent("M1311_NSTG_DEEP_TSUE_F1") || com.torrador.taldaren.util.ValidateUtils.isEmpty(nonStageableDressing) || edits.isEditPresent("M1311_NSTG_DRSG_D1")) {
                         errorCount++;
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vy, new HHOasisDataItem("M1306_UNHLD_STG2_PRSR_ULCR", unhealedStage2)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vy, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vy, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vy, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vy, new HHOasisDataItem("M1311_NSTG_CVRG_E1", nonStageableCoverage)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vy, new HHOasisDataItem("M1311_NSTG_DRSG_D1", nonStageableDressing)));
-                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.vy, new HHOasisDataItem("M1311_NSTG_DEEP_TSUE_F1", nonStageableDeepTissue)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5122, new HHOasisDataItem("M1306_UNHLD_STG2_PRSR_ULCR", unhealedStage2)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5122, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5122, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5122, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5122, new HHOasisDataItem("M1311_NSTG_CVRG_E1", nonStageableCoverage)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5122, new HHOasisDataItem("M1311_NSTG_DRSG_D1", nonStageableDressing)));
+                        edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5122, new HHOasisDataItem("M1311_NSTG_DEEP_TSUE_F1", nonStageableDeepTissue)));
                     }
                 }
                 // Only fires when all six counts match lu together. If any one differs, nothing is
                 // flagged.
                 if (com.torrador.taldaren.util.ValidateUtils.isValidValue(stage2Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu}) && com.torrador.taldaren.util.ValidateUtils.isValidValue(stage3Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu}) && com.torrador.taldaren.util.ValidateUtils.isValidValue(stage4Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu}) && com.torrador.taldaren.util.ValidateUtils.isValidValue(nonStageableCoverage, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu}) && com.torrador.taldaren.util.ValidateUtils.isValidValue(nonStageableDressing, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu}) && com.torrador.taldaren.util.ValidateUtils.isValidValue(nonStageableDeepTissue, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu})) {
                     errorCount++;
-                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wa, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
-                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wa, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
-                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wa, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
-                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wa, new HHOasisDataItem("M1311_NSTG_CVRG_E1", nonStageableCoverage)));
-                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wa, new HHOasisDataItem("M1311_NSTG_DRSG_D1", nonStageableDressing)));
-                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wa, new HHOasisDataItem("M1311_NSTG_DEEP_TSUE_F1", nonStageableDeepTissue)));
+                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5131, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
+                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5131, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
+                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5131, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
+                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5131, new HHOasisDataItem("M1311_NSTG_CVRG_E1", nonStageableCoverage)));
+                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5131, new HHOasisDataItem("M1311_NSTG_DRSG_D1", nonStageableDressing)));
+                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5131, new HHOasisDataItem("M1311_NSTG_DEEP_TSUE_F1", nonStageableDeepTissue)));
                 }
                 if (!com.torrador.taldaren.util.ValidateUtils.isValidValue(unhealedStage2, new string[][] {
                             com.torrador.taldaren.util.ValidateUtils.lu, 
@@ -213,11 +213,11 @@ namespace com.torrador.taldaren.homehealth.vut.oasis {
                             if (com.torrador.taldaren.util.ValidateUtils.isValidValue(stage4Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu}) || com.torrador.taldaren.util.ValidateUtils.isEmpty(stage4Count)) {
                                 if (!java.lang.String.instancehelper_equals("NA", stageOfProblemUlcer)) {
                                     errorCount++;
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1322_NBR_PRSULC_STG1", stage1Count)));
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", stageOfProblemUlcer)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1322_NBR_PRSULC_STG1", stage1Count)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", stageOfProblemUlcer)));
                                 }
                             }
                         }
@@ -232,11 +232,11 @@ namespace com.torrador.taldaren.homehealth.vut.oasis {
                             if (com.torrador.taldaren.util.ValidateUtils.isValidValue(stage4Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.lu}) || com.torrador.taldaren.util.ValidateUtils.isEmpty(stage4Count) || com.torrador.taldaren.util.ValidateUtils.isValidValue(stage4Count, new string[][] {com.torrador.taldaren.util.ValidateUtils.nd})) {
                                 if (!java.lang.String.instancehelper_equals("NA", stageOfProblemUlcer) && !com.torrador.taldaren.util.ValidateUtils.isValidValue(stageOfProblemUlcer, new string[][] {com.torrador.taldaren.util.ValidateUtils.lv})) {
                                     errorCount++;
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1322_NBR_PRSULC_STG1", stage1Count)));
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
-                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.wn, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", stageOfProblemUlcer)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1322_NBR_PRSULC_STG1", stage1Count)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", stage2Count)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", stage3Count)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", stage4Count)));
+                                    edits.add(new OasisValidationEdit(com.torrador.taldaren.homehealth.vut.proto.OasisEditsEN.EDIT_5680, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", stageOfProblemUlcer)));
                                 }
                             }
                         }

@@ -32,8 +32,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 				OasisEditsEN.nk,
 				OasisEditsEN.ry,
 				OasisEditsEN.rz,
-				OasisEditsEN.sb,
-				OasisEditsEN.sd
+				OasisEditsEN.EDIT_4190,
+				OasisEditsEN.EDIT_4200
 			});
 		}
 
@@ -132,8 +132,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}) || IntegerUtils.parseInt(nBR_PRSULC_STG, 0) <= 0)
 					{
 						num++;
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sb, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sb, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", nBR_PRSULC_STG)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4190, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4190, new HHOasisDataItem("M1308_NBR_PRSULC_STG3", nBR_PRSULC_STG)));
 					}
 				}
 				else if ("04".Equals(sTG_PRBLM_ULCER))
@@ -145,8 +145,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}) || IntegerUtils.parseInt(nBR_PRSULC_STG, 0) <= 0)
 					{
 						num++;
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sd, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sd, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", nBR_PRSULC_STG)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4200, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4200, new HHOasisDataItem("M1308_NBR_PRSULC_STG4", nBR_PRSULC_STG)));
 					}
 				}
 			}

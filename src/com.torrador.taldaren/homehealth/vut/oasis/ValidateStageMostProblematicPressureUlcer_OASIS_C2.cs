@@ -10,7 +10,7 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 {
 	/// <summary>
 	/// Same rule as the base validator, but for the C2 item layout. Stage 2 to 4 counts are
-	/// reported under the M1311 item names with the sa, sc and se edits.
+	/// reported under the M1311 item names with the EDIT_4181, EDIT_4191 and EDIT_4201 edits.
 	/// </summary>
 	[Implements(new string[] {"com.torrador.taldaren.homehealth.proto.RecordItemValidatorIF"})]
 	public class ValidateStageMostProblematicPressureUlcer_OASIS_C2 : AbstractClinicalItemValidator, RecordItemValidatorIF, Describable, Namable
@@ -31,9 +31,9 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 			{
 				OasisEditsEN.nk,
 				OasisEditsEN.ry,
-				OasisEditsEN.sa,
-				OasisEditsEN.sc,
-				OasisEditsEN.se
+				OasisEditsEN.EDIT_4181,
+				OasisEditsEN.EDIT_4191,
+				OasisEditsEN.EDIT_4201
 			});
 		}
 
@@ -115,11 +115,11 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 						ValidateUtils.nb
 					}) || IntegerUtils.parseInt(nBR_PRSULC_STG, 0) <= 0)
 					{
-						// The two entries share the sa edit id, so a consumer can pair the stage
+						// The two entries share the EDIT_4181 id, so a consumer can pair the stage
 						// answer with the stage 2 count.
 						num++;
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sa, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sa, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", nBR_PRSULC_STG)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4181, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4181, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", nBR_PRSULC_STG)));
 					}
 				}
 				else if ("03".Equals(sTG_PRBLM_ULCER))
@@ -131,8 +131,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}) || IntegerUtils.parseInt(nBR_PRSULC_STG, 0) <= 0)
 					{
 						num++;
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sc, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sc, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", nBR_PRSULC_STG)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4191, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4191, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", nBR_PRSULC_STG)));
 					}
 				}
 				else if ("04".Equals(sTG_PRBLM_ULCER))
@@ -144,8 +144,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}) || IntegerUtils.parseInt(nBR_PRSULC_STG, 0) <= 0)
 					{
 						num++;
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.se, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.se, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", nBR_PRSULC_STG)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4201, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", sTG_PRBLM_ULCER)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4201, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", nBR_PRSULC_STG)));
 					}
 				}
 			}

@@ -30,9 +30,9 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 			{
 				OasisEditsEN.nk,
 				OasisEditsEN.ry,
-				OasisEditsEN.sa,
-				OasisEditsEN.sc,
-				OasisEditsEN.se
+				OasisEditsEN.EDIT_4181,
+				OasisEditsEN.EDIT_4191,
+				OasisEditsEN.EDIT_4201
 			});
 		}
 
@@ -142,8 +142,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 						// Stages 2 to 4 record their edits whenever flag2 holds, with no check
 						// against ii.
 						num++;
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sa, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", text)));
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sa, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", nBR_PRSULC_STG)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4181, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", text)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4181, new HHOasisDataItem("M1311_NBR_PRSULC_STG2_A1", nBR_PRSULC_STG)));
 					}
 				}
 				if (ValidateUtils.isValidValue(text, new string[][]
@@ -158,8 +158,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}) || IntegerUtils.parseInt(nBR_PRSULC_STG, 0) <= 0)
 					{
 						num++;
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sc, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", text)));
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.sc, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", nBR_PRSULC_STG)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4191, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", text)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4191, new HHOasisDataItem("M1311_NBR_PRSULC_STG3_B1", nBR_PRSULC_STG)));
 					}
 				}
 				if (ValidateUtils.isValidValue(text, new string[][]
@@ -174,8 +174,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}) || IntegerUtils.parseInt(nBR_PRSULC_STG, 0) <= 0)
 					{
 						num++;
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.se, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", text)));
-						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.se, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", nBR_PRSULC_STG)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4201, new HHOasisDataItem("M1324_STG_PRBLM_ULCER", text)));
+						((java.util.List)editsIF).add(new OasisValidationEdit(OasisEditsEN.EDIT_4201, new HHOasisDataItem("M1311_NBR_PRSULC_STG4_C1", nBR_PRSULC_STG)));
 					}
 				}
 			}

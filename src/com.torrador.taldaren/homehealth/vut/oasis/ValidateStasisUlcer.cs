@@ -36,8 +36,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 			return getEditIdsUsed_base(new OasisEditIF[]
 			{
 				OasisEditsEN.nk,
-				OasisEditsEN.sh,
-				OasisEditsEN.si
+				OasisEditsEN.EDIT_4220,
+				OasisEditsEN.EDIT_4230
 			});
 		}
 
@@ -70,8 +70,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}))
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.si, new HHOasisDataItem("M1332_NBR_STAS_ULCR", ulcerNumber)));
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.si, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4230, new HHOasisDataItem("M1332_NBR_STAS_ULCR", ulcerNumber)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4230, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
 					}
 					if (com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerStatus, new[]
 					{
@@ -79,8 +79,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}))
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.si, new HHOasisDataItem("M1334_STUS_PRBLM_STAS_ULCR", ulcerStatus)));
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.si, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4230, new HHOasisDataItem("M1334_STUS_PRBLM_STAS_ULCR", ulcerStatus)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4230, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
 					}
 				}
 				else if (com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerPresent, new[]
@@ -95,14 +95,14 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}))
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sh, new HHOasisDataItem("M1332_NBR_STAS_ULCR", ulcerNumber)));
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sh, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4220, new HHOasisDataItem("M1332_NBR_STAS_ULCR", ulcerNumber)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4220, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
 					}
 					if (!com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerStatus, new[] { com.torrador.taldaren.util.ValidateUtils.nb }))
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sh, new HHOasisDataItem("M1334_STUS_PRBLM_STAS_ULCR", ulcerStatus)));
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sh, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4220, new HHOasisDataItem("M1334_STUS_PRBLM_STAS_ULCR", ulcerStatus)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4220, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
 					}
 				}
 				else

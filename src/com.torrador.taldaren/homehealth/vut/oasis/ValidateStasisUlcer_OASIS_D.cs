@@ -39,8 +39,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 			return getEditIdsUsed_base(new OasisEditIF[]
 			{
 				OasisEditsEN.nk,
-				OasisEditsEN.sh,
-				OasisEditsEN.si
+				OasisEditsEN.EDIT_4220,
+				OasisEditsEN.EDIT_4230
 			});
 		}
 
@@ -73,7 +73,7 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					if (com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerNumber, new[] { com.torrador.taldaren.util.ValidateUtils.nb }) && checkNumber != 0)
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.si, new HHOasisDataItem("M1332_NBR_STAS_ULCR", ulcerNumber)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4230, new HHOasisDataItem("M1332_NBR_STAS_ULCR", ulcerNumber)));
 					}
 					if (com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerStatus, new[]
 					{
@@ -81,8 +81,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}))
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.si, new HHOasisDataItem("M1334_STUS_PRBLM_STAS_ULCR", ulcerStatus)));
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.si, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4230, new HHOasisDataItem("M1334_STUS_PRBLM_STAS_ULCR", ulcerStatus)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4230, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
 					}
 				}
 				if (com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerPresent, new[]
@@ -94,13 +94,13 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					if (!com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerNumber, new[] { com.torrador.taldaren.util.ValidateUtils.nb }) && checkNumber != 0)
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sh, new HHOasisDataItem("M1332_NBR_STAS_ULCR", ulcerNumber)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4220, new HHOasisDataItem("M1332_NBR_STAS_ULCR", ulcerNumber)));
 					}
 					if (!com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerStatus, new[] { com.torrador.taldaren.util.ValidateUtils.nb }))
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sh, new HHOasisDataItem("M1334_STUS_PRBLM_STAS_ULCR", ulcerStatus)));
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sh, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4220, new HHOasisDataItem("M1334_STUS_PRBLM_STAS_ULCR", ulcerStatus)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4220, new HHOasisDataItem("M1330_STAS_ULCR_PRSNT", ulcerPresent)));
 					}
 				}
 				if (!com.torrador.taldaren.util.ValidateUtils.isValidValue(ulcerNumber, new[] { com.torrador.taldaren.util.ValidateUtils.lv, com.torrador.taldaren.util.ValidateUtils.lw, com.torrador.taldaren.util.ValidateUtils.lx, com.torrador.taldaren.util.ValidateUtils.ly, com.torrador.taldaren.util.ValidateUtils.nb }) && checkNumber != 0)

@@ -37,8 +37,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 			return getEditIdsUsed_base(new OasisEditIF[]
 			{
 				OasisEditsEN.nk,
-				OasisEditsEN.sj,
-				OasisEditsEN.sk
+				OasisEditsEN.EDIT_4240,
+				OasisEditsEN.EDIT_4250
 			});
 		}
 
@@ -72,8 +72,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					}))
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sk, new HHOasisDataItem("M1340_SRGCL_WND_PRSNT", woundPresent)));
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sk, new HHOasisDataItem("M1342_STUS_PRBLM_SRGCL_WND", woundStatus)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4250, new HHOasisDataItem("M1340_SRGCL_WND_PRSNT", woundPresent)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4250, new HHOasisDataItem("M1342_STUS_PRBLM_SRGCL_WND", woundStatus)));
 					}
 				}
 				else if (com.torrador.taldaren.util.ValidateUtils.isValidValue(woundPresent, new[]
@@ -85,8 +85,8 @@ namespace com.torrador.taldaren.homehealth.vut.oasis
 					if (!com.torrador.taldaren.util.ValidateUtils.isValidValue(woundStatus, new[] { com.torrador.taldaren.util.ValidateUtils.nb }))
 					{
 						count++;
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sj, new HHOasisDataItem("M1340_SRGCL_WND_PRSNT", woundPresent)));
-						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.sj, new HHOasisDataItem("M1342_STUS_PRBLM_SRGCL_WND", woundStatus)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4240, new HHOasisDataItem("M1340_SRGCL_WND_PRSNT", woundPresent)));
+						((java.util.List)edits).add(new OasisValidationEdit(OasisEditsEN.EDIT_4240, new HHOasisDataItem("M1342_STUS_PRBLM_SRGCL_WND", woundStatus)));
 					}
 				}
 				else

@@ -897,306 +897,306 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		/// <summary>If M1324_STG_PRBLM_ULCER=[02], then if M1311_NBR_PRSULC_STG2_A1 is active 
 		/// it must not equal [^] and it must be greater than [00].
 		/// </summary>
-		internal static readonly OasisEditsEN sa = new OasisEditsEN("EDIT_4181", 123, -4181, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1324_STG_PRBLM_ULCER=[02], then if M1311_NBR_PRSULC_STG2_A1 is active it must not equal [^] and it must be greater than [00].");
+		internal static readonly OasisEditsEN __EDIT_4181 = new OasisEditsEN("EDIT_4181", 123, -4181, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1324_STG_PRBLM_ULCER=[02], then if M1311_NBR_PRSULC_STG2_A1 is active it must not equal [^] and it must be greater than [00].");
 
 		/// <summary>If M1324_STG_PRBLM_ULCER=[03], then if M1308_NBR_PRSULC_STG3 is active 
 		/// it must be greater than [00].
 		/// </summary>
-		internal static readonly OasisEditsEN sb = new OasisEditsEN("EDIT_4190", 124, -4190, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1324_STG_PRBLM_ULCER=[03], then if M1308_NBR_PRSULC_STG3 is active it must be greater than [00].");
+		internal static readonly OasisEditsEN __EDIT_4190 = new OasisEditsEN("EDIT_4190", 124, -4190, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1324_STG_PRBLM_ULCER=[03], then if M1308_NBR_PRSULC_STG3 is active it must be greater than [00].");
 
 		/// <summary>If M1324_STG_PRBLM_ULCER=[03], then if M1311_NBR_PRSULC_STG3_B1 is active 
 		/// it must not equal [^] and it must be greater than [00].
 		/// </summary>
-		internal static readonly OasisEditsEN sc = new OasisEditsEN("EDIT_4191", 125, -4191, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1324_STG_PRBLM_ULCER=[03], then if M1311_NBR_PRSULC_STG3_B1 is active it must not equal [^] and it must be greater than [00].");
+		internal static readonly OasisEditsEN __EDIT_4191 = new OasisEditsEN("EDIT_4191", 125, -4191, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1324_STG_PRBLM_ULCER=[03], then if M1311_NBR_PRSULC_STG3_B1 is active it must not equal [^] and it must be greater than [00].");
 
 		/// <summary>If M1324_STG_PRBLM_ULCER=[04], then if M1308_NBR_PRSULC_STG4 is active 
 		/// it must be greater than [00].
 		/// </summary>
-		internal static readonly OasisEditsEN sd = new OasisEditsEN("EDIT_4200", 126, -4200, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1324_STG_PRBLM_ULCER=[04], then if M1308_NBR_PRSULC_STG4 is active it must be greater than [00].");
+		internal static readonly OasisEditsEN __EDIT_4200 = new OasisEditsEN("EDIT_4200", 126, -4200, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1324_STG_PRBLM_ULCER=[04], then if M1308_NBR_PRSULC_STG4 is active it must be greater than [00].");
 
 		/// <summary>If M1324_STG_PRBLM_ULCER=[04], then if M1311_NBR_PRSULC_STG4_C1 is active 
 		/// it must not equal [^] and it must be greater than [00].
 		/// </summary>
-		internal static readonly OasisEditsEN se = new OasisEditsEN("EDIT_4201", 127, -4201, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1324_STG_PRBLM_ULCER=[04], then if M1311_NBR_PRSULC_STG4_C1 is active it must not equal [^] and it must be greater than [00].");
+		internal static readonly OasisEditsEN __EDIT_4201 = new OasisEditsEN("EDIT_4201", 127, -4201, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1324_STG_PRBLM_ULCER=[04], then if M1311_NBR_PRSULC_STG4_C1 is active it must not equal [^] and it must be greater than [00].");
 
 		/// <summary>If M1322_NBR_PRSULC_STG1 and M1308_NBR_PRSULC_STG2 and M1308_NBR_PRSULC_STG3 
 		/// and M1308_NBR_PRSULC_STG4 are all equal to [00,^ ], then if M1324_STG_PRBLM_ULCER 
 		/// is active it must be equal to [NA].
 		/// </summary>
-		internal static readonly OasisEditsEN sf = new OasisEditsEN("EDIT_4210", 128, -4210, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1322_NBR_PRSULC_STG1 and M1308_NBR_PRSULC_STG2 and M1308_NBR_PRSULC_STG3 and M1308_NBR_PRSULC_STG4 are all equal to [00,^ ], then if M1324_STG_PRBLM_ULCER is active it must be equal to [NA].");
+		internal static readonly OasisEditsEN __EDIT_4210 = new OasisEditsEN("EDIT_4210", 128, -4210, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1322_NBR_PRSULC_STG1 and M1308_NBR_PRSULC_STG2 and M1308_NBR_PRSULC_STG3 and M1308_NBR_PRSULC_STG4 are all equal to [00,^ ], then if M1324_STG_PRBLM_ULCER is active it must be equal to [NA].");
 
 		/// <summary>If M1322_NBR_PRSULC_STG1 and M1311_NBR_PRSULC_STG2_A1 and M1311_NBR_PRSULC_STG3_B1 
 		/// and M1311_NBR_PRSULC_STG4_C1 are all equal to [00,^], then if M1324_STG_PRBLM_ULCER 
 		/// is active it must be equal to [NA].
 		/// </summary>
-		internal static readonly OasisEditsEN sg = new OasisEditsEN("EDIT_4211", 129, -4211, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1322_NBR_PRSULC_STG1 and M1311_NBR_PRSULC_STG2_A1 and M1311_NBR_PRSULC_STG3_B1 and M1311_NBR_PRSULC_STG4_C1 are all equal to [00,^], then if M1324_STG_PRBLM_ULCER is active it must be equal to [NA].");
+		internal static readonly OasisEditsEN __EDIT_4211 = new OasisEditsEN("EDIT_4211", 129, -4211, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1322_NBR_PRSULC_STG1 and M1311_NBR_PRSULC_STG2_A1 and M1311_NBR_PRSULC_STG3_B1 and M1311_NBR_PRSULC_STG4_C1 are all equal to [00,^], then if M1324_STG_PRBLM_ULCER is active it must be equal to [NA].");
 
 		/// <summary>If M1330_STAS_ULCR_PRSNT=[00,03], then all active items from M1332_NBR_STAS_ULCR 
 		/// through M1334_STUS_PRBLM_STAS_ULCR  must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN sh = new OasisEditsEN("EDIT_4220", 130, -4220, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1330_STAS_ULCR_PRSNT=[00,03], then all active items from M1332_NBR_STAS_ULCR through M1334_STUS_PRBLM_STAS_ULCR  must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4220 = new OasisEditsEN("EDIT_4220", 130, -4220, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1330_STAS_ULCR_PRSNT=[00,03], then all active items from M1332_NBR_STAS_ULCR through M1334_STUS_PRBLM_STAS_ULCR  must equal [^].");
 
 		/// <summary>If M1330_STAS_ULCR_PRSNT=[01,02], then all active items from M1332_NBR_STAS_ULCR 
 		/// through M1334_STUS_PRBLM_STAS_ULCR cannot not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN si = new OasisEditsEN("EDIT_4230", 131, -4230, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1330_STAS_ULCR_PRSNT=[01,02], then all active items from M1332_NBR_STAS_ULCR through M1334_STUS_PRBLM_STAS_ULCR cannot not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4230 = new OasisEditsEN("EDIT_4230", 131, -4230, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1330_STAS_ULCR_PRSNT=[01,02], then all active items from M1332_NBR_STAS_ULCR through M1334_STUS_PRBLM_STAS_ULCR cannot not equal [^].");
 
 		/// <summary>If M1340_SRGCL_WND_PRSNT=[00,02], then if  M1342_STUS_PRBLM_SRGCL_WND 
 		/// is active it must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN sj = new OasisEditsEN("EDIT_4240", 132, -4240, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1340_SRGCL_WND_PRSNT=[00,02], then if  M1342_STUS_PRBLM_SRGCL_WND is active it must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4240 = new OasisEditsEN("EDIT_4240", 132, -4240, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1340_SRGCL_WND_PRSNT=[00,02], then if  M1342_STUS_PRBLM_SRGCL_WND is active it must equal [^].");
 
 		/// <summary>If M1340_SRGCL_WND_PRSNT=[01], then if M1342_STUS_PRBLM_SRGCL_WND is 
 		/// active it must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN sk = new OasisEditsEN("EDIT_4250", 133, -4250, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1340_SRGCL_WND_PRSNT=[01], then if M1342_STUS_PRBLM_SRGCL_WND is active it must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4250 = new OasisEditsEN("EDIT_4250", 133, -4250, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1340_SRGCL_WND_PRSNT=[01], then if M1342_STUS_PRBLM_SRGCL_WND is active it must not equal [^].");
 
 		/// <summary>If M1410_RESPTX_NONE=[0], then at least one active item from M1410_RESPTX_OXYGEN 
 		/// through M1410_RESPTX_AIRPRESS must equal [1].
 		/// </summary>
-		internal static readonly OasisEditsEN sl = new OasisEditsEN("EDIT_4260", 134, -4260, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1410_RESPTX_NONE=[0], then at least one active item from M1410_RESPTX_OXYGEN through M1410_RESPTX_AIRPRESS must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_4260 = new OasisEditsEN("EDIT_4260", 134, -4260, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1410_RESPTX_NONE=[0], then at least one active item from M1410_RESPTX_OXYGEN through M1410_RESPTX_AIRPRESS must equal [1].");
 
 		/// <summary>If M1410_RESPTX_NONE=[1], then all active items from M1410_RESPTX_OXYGEN 
 		/// through M1410_RESPTX_AIRPRESS must equal [0].
 		/// </summary>
-		internal static readonly OasisEditsEN sm = new OasisEditsEN("EDIT_4270", 135, -4270, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1410_RESPTX_NONE=[1], then all active items from M1410_RESPTX_OXYGEN through M1410_RESPTX_AIRPRESS must equal [0].");
+		internal static readonly OasisEditsEN __EDIT_4270 = new OasisEditsEN("EDIT_4270", 135, -4270, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1410_RESPTX_NONE=[1], then all active items from M1410_RESPTX_OXYGEN through M1410_RESPTX_AIRPRESS must equal [0].");
 
 		/// <summary>If M1500_SYMTM_HRT_FAILR_PTNTS=[00,02,NA], then all active items from 
 		/// M1510_HRT_FAILR_NO_ACTN through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN sn = new OasisEditsEN("EDIT_4280", 136, -4280, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1500_SYMTM_HRT_FAILR_PTNTS=[00,02,NA], then all active items from M1510_HRT_FAILR_NO_ACTN through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4280 = new OasisEditsEN("EDIT_4280", 136, -4280, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1500_SYMTM_HRT_FAILR_PTNTS=[00,02,NA], then all active items from M1510_HRT_FAILR_NO_ACTN through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [^].");
 
 		/// <summary>If M1500_SYMTM_HRT_FAILR_PTNTS=[01], then all active items from M1510_HRT_FAILR_NO_ACTN 
 		/// through M1510_HRT_FAILR_CARE_PLAN_CHG must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN so = new OasisEditsEN("EDIT_4290", 137, -4290, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1500_SYMTM_HRT_FAILR_PTNTS=[01], then all active items from M1510_HRT_FAILR_NO_ACTN through M1510_HRT_FAILR_CARE_PLAN_CHG must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4290 = new OasisEditsEN("EDIT_4290", 137, -4290, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1500_SYMTM_HRT_FAILR_PTNTS=[01], then all active items from M1510_HRT_FAILR_NO_ACTN through M1510_HRT_FAILR_CARE_PLAN_CHG must not equal [^].");
 
 		/// <summary>If M1500_SYMTM_HRT_FAILR_PTNTS=[01], then at least one active item from 
 		/// M1510_HRT_FAILR_NO_ACTN through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [1].
 		/// </summary>
-		internal static readonly OasisEditsEN sp = new OasisEditsEN("EDIT_4300", 138, -4300, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1500_SYMTM_HRT_FAILR_PTNTS=[01], then at least one active item from M1510_HRT_FAILR_NO_ACTN through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_4300 = new OasisEditsEN("EDIT_4300", 138, -4300, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1500_SYMTM_HRT_FAILR_PTNTS=[01], then at least one active item from M1510_HRT_FAILR_NO_ACTN through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [1].");
 
 		/// <summary>If M1510_HRT_FAILR_NO_ACTN=[1], then all active items from M1510_HRT_FAILR_PHYSN_CNTCT 
 		/// through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [0].
 		/// </summary>
-		internal static readonly OasisEditsEN sq = new OasisEditsEN("EDIT_4310", 139, -4310, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1510_HRT_FAILR_NO_ACTN=[1], then all active items from M1510_HRT_FAILR_PHYSN_CNTCT through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [0].");
+		internal static readonly OasisEditsEN __EDIT_4310 = new OasisEditsEN("EDIT_4310", 139, -4310, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1510_HRT_FAILR_NO_ACTN=[1], then all active items from M1510_HRT_FAILR_PHYSN_CNTCT through M1510_HRT_FAILR_CARE_PLAN_CHG must equal [0].");
 
 		/// <summary>If M0100_ASSMT_REASON=[09], then if M1600_UTI is active it cannot equal 
 		/// [UK].
 		/// </summary>
-		internal static readonly OasisEditsEN sr = new OasisEditsEN("EDIT_4320", 140, -4320, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[09], then if M1600_UTI is active it cannot equal [UK].");
+		internal static readonly OasisEditsEN __EDIT_4320 = new OasisEditsEN("EDIT_4320", 140, -4320, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[09], then if M1600_UTI is active it cannot equal [UK].");
 
 		/// <summary>If M1610_UR_INCONT=[00,02], then if M1615_INCNTNT_TIMING is active it 
 		/// must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN ss = new OasisEditsEN("EDIT_4330", 141, -4330, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1610_UR_INCONT=[00,02], then if M1615_INCNTNT_TIMING is active it must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4330 = new OasisEditsEN("EDIT_4330", 141, -4330, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1610_UR_INCONT=[00,02], then if M1615_INCNTNT_TIMING is active it must equal [^].");
 
 		/// <summary>If M1610_UR_INCONT=[01], then if M1615_INCNTNT_TIMING is active it must 
 		/// not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN st = new OasisEditsEN("EDIT_4340", 142, -4340, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1610_UR_INCONT=[01], then if M1615_INCNTNT_TIMING is active it must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4340 = new OasisEditsEN("EDIT_4340", 142, -4340, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1610_UR_INCONT=[01], then if M1615_INCNTNT_TIMING is active it must not equal [^].");
 
 		/// <summary>If M0100_ASSMT_REASON=[04,05,09], then if M1620_BWL_INCONT is active 
 		/// it cannot equal [UK].
 		/// </summary>
-		internal static readonly OasisEditsEN su = new OasisEditsEN("EDIT_4350", 143, -4350, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[04,05,09], then if M1620_BWL_INCONT is active it cannot equal [UK].");
+		internal static readonly OasisEditsEN __EDIT_4350 = new OasisEditsEN("EDIT_4350", 143, -4350, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[04,05,09], then if M1620_BWL_INCONT is active it cannot equal [UK].");
 
 		/// <summary>If M1620_BWL_INCONT=[00-05,UK], then if M1630_OSTOMY is active it must 
 		/// equal [00].
 		/// </summary>
-		internal static readonly OasisEditsEN sv = new OasisEditsEN("EDIT_4360", 144, -4360, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1620_BWL_INCONT=[00-05,UK], then if M1630_OSTOMY is active it must equal [00].");
+		internal static readonly OasisEditsEN __EDIT_4360 = new OasisEditsEN("EDIT_4360", 144, -4360, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1620_BWL_INCONT=[00-05,UK], then if M1630_OSTOMY is active it must equal [00].");
 
 		/// <summary>If M1620_BWL_INCONT=[NA], then if M1630_OSTOMY is active it must equal 
 		/// [01,02].
 		/// </summary>
-		internal static readonly OasisEditsEN sw = new OasisEditsEN("EDIT_4370", 145, -4370, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1620_BWL_INCONT=[NA], then if M1630_OSTOMY is active it must equal [01,02].");
+		internal static readonly OasisEditsEN __EDIT_4370 = new OasisEditsEN("EDIT_4370", 145, -4370, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1620_BWL_INCONT=[NA], then if M1630_OSTOMY is active it must equal [01,02].");
 
 		/// <summary>If M1730_STDZ_DPRSN_SCRNG=[00,02,03], then all active items from M1730_PHQ2_LACK_INTRST 
 		/// through M1730_PHQ2_DPRSN must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN sx = new OasisEditsEN("EDIT_4380", 146, -4380, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1730_STDZ_DPRSN_SCRNG=[00,02,03], then all active items from M1730_PHQ2_LACK_INTRST through M1730_PHQ2_DPRSN must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4380 = new OasisEditsEN("EDIT_4380", 146, -4380, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1730_STDZ_DPRSN_SCRNG=[00,02,03], then all active items from M1730_PHQ2_LACK_INTRST through M1730_PHQ2_DPRSN must equal [^].");
 
 		/// <summary>If M1730_STDZ_DPRSN_SCRNG=[01], then all active items from M1730_PHQ2_LACK_INTRST 
 		/// through M1730_PHQ2_DPRSN must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN sy = new OasisEditsEN("EDIT_4390", 147, -4390, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1730_STDZ_DPRSN_SCRNG=[01], then all active items from M1730_PHQ2_LACK_INTRST through M1730_PHQ2_DPRSN must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4390 = new OasisEditsEN("EDIT_4390", 147, -4390, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1730_STDZ_DPRSN_SCRNG=[01], then all active items from M1730_PHQ2_LACK_INTRST through M1730_PHQ2_DPRSN must not equal [^].");
 
 		/// <summary>If M1740_BD_NONE=[0], then at least one active item from M1740_BD_MEM_DEFICIT 
 		/// through M1740_BD_DELUSIONS must equal [1].
 		/// </summary>
-		internal static readonly OasisEditsEN sz = new OasisEditsEN("EDIT_4400", 148, -4400, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1740_BD_NONE=[0], then at least one active item from M1740_BD_MEM_DEFICIT through M1740_BD_DELUSIONS must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_4400 = new OasisEditsEN("EDIT_4400", 148, -4400, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1740_BD_NONE=[0], then at least one active item from M1740_BD_MEM_DEFICIT through M1740_BD_DELUSIONS must equal [1].");
 
 		/// <summary>If M1740_BD_NONE=[1], then all active items from M1740_BD_MEM_DEFICIT 
 		/// through M1740_BD_DELUSIONS must equal [0].
 		/// </summary>
-		internal static readonly OasisEditsEN ta = new OasisEditsEN("EDIT_4410", 149, -4410, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1740_BD_NONE=[1], then all active items from M1740_BD_MEM_DEFICIT through M1740_BD_DELUSIONS must equal [0].");
+		internal static readonly OasisEditsEN __EDIT_4410 = new OasisEditsEN("EDIT_4410", 149, -4410, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1740_BD_NONE=[1], then all active items from M1740_BD_MEM_DEFICIT through M1740_BD_DELUSIONS must equal [0].");
 
 		/// <summary>If M2000_DRUG_RGMN_RVW=[00,01,NA], then all active items from M2002_MDCTN_FLWP 
 		/// through M2004_MDCTN_INTRVTN must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tb = new OasisEditsEN("EDIT_4420", 150, -4420, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2000_DRUG_RGMN_RVW=[00,01,NA], then all active items from M2002_MDCTN_FLWP through M2004_MDCTN_INTRVTN must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4420 = new OasisEditsEN("EDIT_4420", 150, -4420, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2000_DRUG_RGMN_RVW=[00,01,NA], then all active items from M2002_MDCTN_FLWP through M2004_MDCTN_INTRVTN must equal [^].");
 
 		/// <summary>If M2000_DRUG_RGMN_RVW=[02], then all active items from M2002_MDCTN_FLWP 
 		/// through M2004_MDCTN_INTRVTN must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tc = new OasisEditsEN("EDIT_4430", 151, -4430, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2000_DRUG_RGMN_RVW=[02], then all active items from M2002_MDCTN_FLWP through M2004_MDCTN_INTRVTN must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4430 = new OasisEditsEN("EDIT_4430", 151, -4430, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2000_DRUG_RGMN_RVW=[02], then all active items from M2002_MDCTN_FLWP through M2004_MDCTN_INTRVTN must not equal [^].");
 
 		/// <summary>If M2001_DRUG_RGMN_RVW=[1], then all active items from M2003_MDCTN_FLWP 
 		/// through M2030_CRNT_MGMT_INJCTN_MDCTN must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN td = new OasisEditsEN("EDIT_4431", 152, -4431, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.20", "If M2001_DRUG_RGMN_RVW=[1], then all active items from M2003_MDCTN_FLWP through M2030_CRNT_MGMT_INJCTN_MDCTN must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4431 = new OasisEditsEN("EDIT_4431", 152, -4431, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.20", "If M2001_DRUG_RGMN_RVW=[1], then all active items from M2003_MDCTN_FLWP through M2030_CRNT_MGMT_INJCTN_MDCTN must not equal [^].");
 
 		/// <summary>If M2000_DRUG_RGMN_RVW=[NA], then all active items from M2010_HIGH_RISK_DRUG_EDCTN 
 		/// through M2030_CRNT_MGMT_INJCTN_MDCTN must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN te = new OasisEditsEN("EDIT_4440", 153, -4440, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2000_DRUG_RGMN_RVW=[NA], then all active items from M2010_HIGH_RISK_DRUG_EDCTN through M2030_CRNT_MGMT_INJCTN_MDCTN must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4440 = new OasisEditsEN("EDIT_4440", 153, -4440, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2000_DRUG_RGMN_RVW=[NA], then all active items from M2010_HIGH_RISK_DRUG_EDCTN through M2030_CRNT_MGMT_INJCTN_MDCTN must equal [^].");
 
 		/// <summary>If M2001_DRUG_RGMN_RVW=[9], then all active items from M2003_MDCTN_FLWP 
 		/// through M2030_CRNT_MGMT_INJCTN_MDCTN must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tf = new OasisEditsEN("EDIT_4441", 154, -4441, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.20", "If M2001_DRUG_RGMN_RVW=[9], then all active items from M2003_MDCTN_FLWP through M2030_CRNT_MGMT_INJCTN_MDCTN must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4441 = new OasisEditsEN("EDIT_4441", 154, -4441, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.20", "If M2001_DRUG_RGMN_RVW=[9], then all active items from M2003_MDCTN_FLWP through M2030_CRNT_MGMT_INJCTN_MDCTN must equal [^].");
 
 		/// <summary>If M2000_DRUG_RGMN_RVW=[00,01,02], then all active items from M2010_HIGH_RISK_DRUG_EDCTN 
 		/// through M2030_CRNT_MGMT_INJCTN_MDCTN must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tg = new OasisEditsEN("EDIT_4450", 155, -4450, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2000_DRUG_RGMN_RVW=[00,01,02], then all active items from M2010_HIGH_RISK_DRUG_EDCTN through M2030_CRNT_MGMT_INJCTN_MDCTN must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4450 = new OasisEditsEN("EDIT_4450", 155, -4450, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2000_DRUG_RGMN_RVW=[00,01,02], then all active items from M2010_HIGH_RISK_DRUG_EDCTN through M2030_CRNT_MGMT_INJCTN_MDCTN must not equal [^].");
 
 		/// <summary>If M0100_ASSMT_REASON=[06,07,09], then M2004_MDCTN_INTRVTN cannot equal 
 		/// [^].
 		/// </summary>
-		internal static readonly OasisEditsEN th = new OasisEditsEN("EDIT_4460", 156, -4460, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[06,07,09], then M2004_MDCTN_INTRVTN cannot equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4460 = new OasisEditsEN("EDIT_4460", 156, -4460, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[06,07,09], then M2004_MDCTN_INTRVTN cannot equal [^].");
 
 		/// <summary>If M0100_ASSMT_REASON=[06,07,09], then M2015_DRUG_EDCTN_INTRVTN cannot 
 		/// equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN ti = new OasisEditsEN("EDIT_4470", 157, -4470, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[06,07,09], then M2015_DRUG_EDCTN_INTRVTN cannot equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4470 = new OasisEditsEN("EDIT_4470", 157, -4470, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[06,07,09], then M2015_DRUG_EDCTN_INTRVTN cannot equal [^].");
 
 		/// <summary>If M0100_ASSMT_REASON=[09] then M2020_CRNT_MGMT_ORAL_MDCTN cannot equal 
 		/// [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tj = new OasisEditsEN("EDIT_4480", 158, -4480, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[09] then M2020_CRNT_MGMT_ORAL_MDCTN cannot equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4480 = new OasisEditsEN("EDIT_4480", 158, -4480, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[09] then M2020_CRNT_MGMT_ORAL_MDCTN cannot equal [^].");
 
 		/// <summary>If M0100_ASSMT_REASON=[04,05,09], then M2030_CRNT_MGMT_INJCTN_MDCTN 
 		/// cannot equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tk = new OasisEditsEN("EDIT_4490", 159, -4490, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[04,05,09], then M2030_CRNT_MGMT_INJCTN_MDCTN cannot equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4490 = new OasisEditsEN("EDIT_4490", 159, -4490, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[04,05,09], then M2030_CRNT_MGMT_INJCTN_MDCTN cannot equal [^].");
 
 		/// <summary>If M0100_ASSMT_REASON=[09], then if M2110_ADL_IADL_ASTNC_FREQ is active 
 		/// it cannot equal [UK].
 		/// </summary>
-		internal static readonly OasisEditsEN tl = new OasisEditsEN("EDIT_4500", 160, -4500, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[09], then if M2110_ADL_IADL_ASTNC_FREQ is active it cannot equal [UK].");
+		internal static readonly OasisEditsEN __EDIT_4500 = new OasisEditsEN("EDIT_4500", 160, -4500, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[09], then if M2110_ADL_IADL_ASTNC_FREQ is active it cannot equal [UK].");
 
 		/// <summary>If M2200_THER_NEED_NA=[0], then if M2200_THER_NEED_NBR is active it 
 		/// must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tm = new OasisEditsEN("EDIT_4510", 161, -4510, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2200_THER_NEED_NA=[0], then if M2200_THER_NEED_NBR is active it must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4510 = new OasisEditsEN("EDIT_4510", 161, -4510, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2200_THER_NEED_NA=[0], then if M2200_THER_NEED_NBR is active it must not equal [^].");
 
 		/// <summary>If M2200_THER_NEED_NA=[1], then if M2200_THER_NEED_NBR is active it 
 		/// must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tn = new OasisEditsEN("EDIT_4520", 162, -4520, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2200_THER_NEED_NA=[1], then if M2200_THER_NEED_NBR is active it must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4520 = new OasisEditsEN("EDIT_4520", 162, -4520, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2200_THER_NEED_NA=[1], then if M2200_THER_NEED_NBR is active it must equal [^].");
 
 		/// <summary>If M2300_EMER_USE_AFTR_LAST_ASMT=[00,UK], then all active items from 
 		/// M2310_ECR_MEDICATION through M2310_ECR_UNKNOWN must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN to = new OasisEditsEN("EDIT_4530", 163, -4530, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2300_EMER_USE_AFTR_LAST_ASMT=[00,UK], then all active items from M2310_ECR_MEDICATION through M2310_ECR_UNKNOWN must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4530 = new OasisEditsEN("EDIT_4530", 163, -4530, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2300_EMER_USE_AFTR_LAST_ASMT=[00,UK], then all active items from M2310_ECR_MEDICATION through M2310_ECR_UNKNOWN must equal [^].");
 
 		/// <summary>If M2300_EMER_USE_AFTR_LAST_ASMT=[01,02], then all active items from 
 		/// M2310_ECR_MEDICATION through M2310_ECR_UNKNOWN must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tp = new OasisEditsEN("EDIT_4540", 164, -4540, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2300_EMER_USE_AFTR_LAST_ASMT=[01,02], then all active items from M2310_ECR_MEDICATION through M2310_ECR_UNKNOWN must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4540 = new OasisEditsEN("EDIT_4540", 164, -4540, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2300_EMER_USE_AFTR_LAST_ASMT=[01,02], then all active items from M2310_ECR_MEDICATION through M2310_ECR_UNKNOWN must not equal [^].");
 
 		/// <summary>If M2310_ECR_UNKNOWN=[0], then at least one active item from M2310_ECR_MEDICATION 
 		/// through M2310_ECR_OTHER must equal [1].
 		/// </summary>
-		internal static readonly OasisEditsEN tq = new OasisEditsEN("EDIT_4550", 165, -4550, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2310_ECR_UNKNOWN=[0], then at least one active item from M2310_ECR_MEDICATION through M2310_ECR_OTHER must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_4550 = new OasisEditsEN("EDIT_4550", 165, -4550, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2310_ECR_UNKNOWN=[0], then at least one active item from M2310_ECR_MEDICATION through M2310_ECR_OTHER must equal [1].");
 
 		/// <summary>If M2310_ECR_UNKNOWN=[1], then all active items from M2310_ECR_MEDICATION 
 		/// through M2310_ECR_OTHER must equal [0].
 		/// </summary>
-		internal static readonly OasisEditsEN tr = new OasisEditsEN("EDIT_4560", 166, -4560, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2310_ECR_UNKNOWN=[1], then all active items from M2310_ECR_MEDICATION through M2310_ECR_OTHER must equal [0].");
+		internal static readonly OasisEditsEN __EDIT_4560 = new OasisEditsEN("EDIT_4560", 166, -4560, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2310_ECR_UNKNOWN=[1], then all active items from M2310_ECR_MEDICATION through M2310_ECR_OTHER must equal [0].");
 
 		/// <summary>If M0100_ASSMT_REASON=[09], then if M2410_INPAT_FACILITY is active it 
 		/// must equal [NA].
 		/// </summary>
-		internal static readonly OasisEditsEN ts = new OasisEditsEN("EDIT_4570", 167, -4570, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[09], then if M2410_INPAT_FACILITY is active it must equal [NA].");
+		internal static readonly OasisEditsEN __EDIT_4570 = new OasisEditsEN("EDIT_4570", 167, -4570, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[09], then if M2410_INPAT_FACILITY is active it must equal [NA].");
 
 		/// <summary>If M0100_ASSMT_REASON=[06,07], then if M2410_INPAT_FACILITY is active 
 		/// it must not equal [NA].
 		/// </summary>
-		internal static readonly OasisEditsEN tt = new OasisEditsEN("EDIT_4580", 168, -4580, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[06,07], then if M2410_INPAT_FACILITY is active it must not equal [NA].");
+		internal static readonly OasisEditsEN __EDIT_4580 = new OasisEditsEN("EDIT_4580", 168, -4580, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[06,07], then if M2410_INPAT_FACILITY is active it must not equal [NA].");
 
 		/// <summary>If M2410_INPAT_FACILITY=[01], then all active items from M2430_HOSP_MED 
 		/// through M2430_HOSP_UK must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tu = new OasisEditsEN("EDIT_4590", 169, -4590, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2410_INPAT_FACILITY=[01], then all active items from M2430_HOSP_MED through M2430_HOSP_UK must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4590 = new OasisEditsEN("EDIT_4590", 169, -4590, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2410_INPAT_FACILITY=[01], then all active items from M2430_HOSP_MED through M2430_HOSP_UK must not equal [^].");
 
 		/// <summary>If M2410_INPAT_FACILITY=[02,03,04,NA], then all active items from M2430_HOSP_MED 
 		/// through M2430_HOSP_UK must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tv = new OasisEditsEN("EDIT_4600", 170, -4600, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2410_INPAT_FACILITY=[02,03,04,NA], then all active items from M2430_HOSP_MED through M2430_HOSP_UK must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4600 = new OasisEditsEN("EDIT_4600", 170, -4600, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M2410_INPAT_FACILITY=[02,03,04,NA], then all active items from M2430_HOSP_MED through M2430_HOSP_UK must equal [^].");
 
 		/// <summary>If M2410_INPAT_FACILITY=[01,02,04,NA], then all active items from M2440_NH_THERAPY 
 		/// through M2440_NH_UNKNOWN must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tw = new OasisEditsEN("EDIT_4610", 171, -4610, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.10", "If M2410_INPAT_FACILITY=[01,02,04,NA], then all active items from M2440_NH_THERAPY through M2440_NH_UNKNOWN must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4610 = new OasisEditsEN("EDIT_4610", 171, -4610, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.10", "If M2410_INPAT_FACILITY=[01,02,04,NA], then all active items from M2440_NH_THERAPY through M2440_NH_UNKNOWN must equal [^].");
 
 		/// <summary>If M2410_INPAT_FACILITY=[03], then all active items from M2440_NH_THERAPY 
 		/// through M2440_NH_UNKNOWN must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN tx = new OasisEditsEN("EDIT_4620", 172, -4620, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.10", "If M2410_INPAT_FACILITY=[03], then all active items from M2440_NH_THERAPY through M2440_NH_UNKNOWN must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4620 = new OasisEditsEN("EDIT_4620", 172, -4620, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.10", "If M2410_INPAT_FACILITY=[03], then all active items from M2440_NH_THERAPY through M2440_NH_UNKNOWN must not equal [^].");
 
 		/// <summary>If M2430_HOSP_UK=[0], then at least one active item from M2430_HOSP_MED 
 		/// through M2430_HOSP_SCHLD_TRTMT must equal [1].
 		/// </summary>
-		internal static readonly OasisEditsEN ty = new OasisEditsEN("EDIT_4630", 173, -4630, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2430_HOSP_UK=[0], then at least one active item from M2430_HOSP_MED through M2430_HOSP_SCHLD_TRTMT must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_4630 = new OasisEditsEN("EDIT_4630", 173, -4630, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2430_HOSP_UK=[0], then at least one active item from M2430_HOSP_MED through M2430_HOSP_SCHLD_TRTMT must equal [1].");
 
 		/// <summary>If M2430_HOSP_UK=[1], then all active items from M2430_HOSP_MED through 
 		/// M2430_HOSP_OTHER must equal [0].
 		/// </summary>
-		internal static readonly OasisEditsEN tz = new OasisEditsEN("EDIT_4640", 174, -4640, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2430_HOSP_UK=[1], then all active items from M2430_HOSP_MED through M2430_HOSP_OTHER must equal [0].");
+		internal static readonly OasisEditsEN __EDIT_4640 = new OasisEditsEN("EDIT_4640", 174, -4640, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2430_HOSP_UK=[1], then all active items from M2430_HOSP_MED through M2430_HOSP_OTHER must equal [0].");
 
 		/// <summary>If M2440_NH_UK=[0], then at least one active item from M2440_NH_THERAPY 
 		/// through M2440_NH_UNSAFE_HOME must equal [1].
 		/// </summary>
-		internal static readonly OasisEditsEN ua = new OasisEditsEN("EDIT_4650", 175, -4650, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If M2440_NH_UK=[0], then at least one active item from M2440_NH_THERAPY through M2440_NH_UNSAFE_HOME must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_4650 = new OasisEditsEN("EDIT_4650", 175, -4650, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If M2440_NH_UK=[0], then at least one active item from M2440_NH_THERAPY through M2440_NH_UNSAFE_HOME must equal [1].");
 
 		/// <summary>If M2440_NH_UNKNOWN=[1], then all active items from M2440_NH_THERAPY 
 		/// through M2440_NH_OTHER must equal [0].
 		/// </summary>
-		internal static readonly OasisEditsEN ub = new OasisEditsEN("EDIT_4660", 176, -4660, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If M2440_NH_UNKNOWN=[1], then all active items from M2440_NH_THERAPY through M2440_NH_OTHER must equal [0].");
+		internal static readonly OasisEditsEN __EDIT_4660 = new OasisEditsEN("EDIT_4660", 176, -4660, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If M2440_NH_UNKNOWN=[1], then all active items from M2440_NH_THERAPY through M2440_NH_OTHER must equal [0].");
 
 		/// <summary>If M1308_NBR_PRSULC_STG3 is greater than [00] or M1308_NBR_PRSULC_STG4 
 		/// is greater than [00] or M1308_NSTG_CVRG is greater than [00], then all active 
 		/// items from M1310_PRSR_ULCR_LNGTH through M1314_PRSR_ULCR_DEPTH must not equal 
 		/// [^].
 		/// </summary>
-		internal static readonly OasisEditsEN uc = new OasisEditsEN("EDIT_4670", 177, -4670, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.10", "If M1308_NBR_PRSULC_STG3 is greater than [00] or M1308_NBR_PRSULC_STG4 is greater than [00] or M1308_NSTG_CVRG is greater than [00], then all active items from M1310_PRSR_ULCR_LNGTH through M1314_PRSR_ULCR_DEPTH must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4670 = new OasisEditsEN("EDIT_4670", 177, -4670, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.10", "If M1308_NBR_PRSULC_STG3 is greater than [00] or M1308_NBR_PRSULC_STG4 is greater than [00] or M1308_NSTG_CVRG is greater than [00], then all active items from M1310_PRSR_ULCR_LNGTH through M1314_PRSR_ULCR_DEPTH must not equal [^].");
 
 		/// <summary>If M1308_NBR_PRSULC_STG3, M1308_NBR_PRSULC_STG4 and M1308_NSTG_CVRG are 
 		/// all equal to [00], then all active items from M1310_PRSR_ULCR_LNGTH through 
 		/// M1314_PRSR_ULCR_DEPTH must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN ud = new OasisEditsEN("EDIT_4680", 178, -4680, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.10", "If M1308_NBR_PRSULC_STG3, M1308_NBR_PRSULC_STG4 and M1308_NSTG_CVRG are all equal to [00], then all active items from M1310_PRSR_ULCR_LNGTH through M1314_PRSR_ULCR_DEPTH must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4680 = new OasisEditsEN("EDIT_4680", 178, -4680, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.10", "If M1308_NBR_PRSULC_STG3, M1308_NBR_PRSULC_STG4 and M1308_NSTG_CVRG are all equal to [00], then all active items from M1310_PRSR_ULCR_LNGTH through M1314_PRSR_ULCR_DEPTH must equal [^].");
 
 		/// <summary>If the assessment was performed by an HHA which has no branches or 
 		/// by a subunit which has no branches, then M0016_BRANCH_ID must contain [N]. This 
 		/// indicates that the assessment was completed by an HHA or subunit which has no 
 		/// branches.
 		/// </summary>
-		internal static readonly OasisEditsEN ue = new OasisEditsEN("EDIT_4690", 179, -4690, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the assessment was performed by an HHA which has no branches or by a subunit which has no branches, then M0016_BRANCH_ID must contain [N]. This indicates that the assessment was completed by an HHA or subunit which has no branches.");
+		internal static readonly OasisEditsEN __EDIT_4690 = new OasisEditsEN("EDIT_4690", 179, -4690, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the assessment was performed by an HHA which has no branches or by a subunit which has no branches, then M0016_BRANCH_ID must contain [N]. This indicates that the assessment was completed by an HHA or subunit which has no branches.");
 
 		/// <summary>If the assessment was performed by the home office of an HHA which has 
 		/// branches or by the home office of a subunit which has branches, then M0016_BRANCH_ID 
 		/// must contain [P]. This indicates that the assessment was completed by the home 
 		/// office (an HHA parent or subunit -- not a branch).
 		/// </summary>
-		internal static readonly OasisEditsEN uf = new OasisEditsEN("EDIT_4700", 180, -4700, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the assessment was performed by the home office of an HHA which has branches or by the home office of a subunit which has branches, then M0016_BRANCH_ID must contain [P]. This indicates that the assessment was completed by the home office (an HHA parent or subunit -- not a branch).");
+		internal static readonly OasisEditsEN __EDIT_4700 = new OasisEditsEN("EDIT_4700", 180, -4700, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the assessment was performed by the home office of an HHA which has branches or by the home office of a subunit which has branches, then M0016_BRANCH_ID must contain [P]. This indicates that the assessment was completed by the home office (an HHA parent or subunit -- not a branch).");
 
 		/// <summary>If M0016_BRANCH_ID does not contain a standard branch ID, [N], or [P], 
 		/// a fatal error will result and the record will be rejected.
 		/// </summary>
-		internal static readonly OasisEditsEN ug = new OasisEditsEN("EDIT_4710", 181, -4710, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0016_BRANCH_ID does not contain a standard branch ID, [N], or [P], a fatal error will result and the record will be rejected.");
+		internal static readonly OasisEditsEN __EDIT_4710 = new OasisEditsEN("EDIT_4710", 181, -4710, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0016_BRANCH_ID does not contain a standard branch ID, [N], or [P], a fatal error will result and the record will be rejected.");
 
 		/// <summary>If a standard branch ID (i.e., not [N,P]) is submitted, then it will 
 		/// be checked against the system table of the HHA's or subunit's current and past 
@@ -1206,30 +1206,30 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		/// or past branch ID, then the assessment record will be rejected (i.e., it will 
 		/// result in a fatal error).
 		/// </summary>
-		internal static readonly OasisEditsEN uh = new OasisEditsEN("EDIT_4720", 182, -4720, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a standard branch ID (i.e., not [N,P]) is submitted, then it will be checked against the system table of the HHA's or subunit's current and past branch IDs. If the submitted branch ID does not match the list of current IDs but does match a past branch ID, then a warning will be issued and the assessment record will be accepted. If the submitted branch ID does not match a current or past branch ID, then the assessment record will be rejected (i.e., it will result in a fatal error).");
+		internal static readonly OasisEditsEN __EDIT_4720 = new OasisEditsEN("EDIT_4720", 182, -4720, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a standard branch ID (i.e., not [N,P]) is submitted, then it will be checked against the system table of the HHA's or subunit's current and past branch IDs. If the submitted branch ID does not match the list of current IDs but does match a past branch ID, then a warning will be issued and the assessment record will be accepted. If the submitted branch ID does not match a current or past branch ID, then the assessment record will be rejected (i.e., it will result in a fatal error).");
 
 		/// <summary>If M0100_ASSMT_REASON=[01], then M0032_ROC_DT_NA must be [1].</summary>
-		internal static readonly OasisEditsEN ui = new OasisEditsEN("EDIT_4730", 183, -4730, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[01], then M0032_ROC_DT_NA must be [1].");
+		internal static readonly OasisEditsEN __EDIT_4730 = new OasisEditsEN("EDIT_4730", 183, -4730, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[01], then M0032_ROC_DT_NA must be [1].");
 
 		/// <summary>If M0100_ASSMT_REASON=[03], then M0032_ROC_DT_NA must be [0].</summary>
-		internal static readonly OasisEditsEN uj = new OasisEditsEN("EDIT_4740", 184, -4740, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[03], then M0032_ROC_DT_NA must be [0].");
+		internal static readonly OasisEditsEN __EDIT_4740 = new OasisEditsEN("EDIT_4740", 184, -4740, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON=[03], then M0032_ROC_DT_NA must be [0].");
 
 		/// <summary>If M2410_INPAT_FACILITY=[NA], then M2420_DSCHRG_DISP must not equal 
 		/// [^].
 		/// </summary>
-		internal static readonly OasisEditsEN uk = new OasisEditsEN("EDIT_4800", 185, -4800, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2410_INPAT_FACILITY=[NA], then M2420_DSCHRG_DISP must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4800 = new OasisEditsEN("EDIT_4800", 185, -4800, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M2410_INPAT_FACILITY=[NA], then M2420_DSCHRG_DISP must not equal [^].");
 
 		/// <summary>If SUBM_HIPPS_CODE is not equal to [^], then SUBM_HIPPS_VERSION cannot 
 		/// equal [^] and must match the appropriate HIPPS version code.
 		/// </summary>
-		internal static readonly OasisEditsEN ul = new OasisEditsEN("EDIT_4810", 186, -4810, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If SUBM_HIPPS_CODE is not equal to [^], then SUBM_HIPPS_VERSION cannot equal [^] and must match the appropriate HIPPS version code.");
+		internal static readonly OasisEditsEN __EDIT_4810 = new OasisEditsEN("EDIT_4810", 186, -4810, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If SUBM_HIPPS_CODE is not equal to [^], then SUBM_HIPPS_VERSION cannot equal [^] and must match the appropriate HIPPS version code.");
 
 		/// <summary>If M0100_ASSMT_REASON is equal to [01,03,04,05], then the state system 
 		/// will recalculate the SUBM_HIPPS_CODE and SUBM_HIPPS_VERSION and compare the 
 		/// recalculated values with the submitted values. If the submitted values do not 
 		/// match the recalculated values, a warning will be issued.
 		/// </summary>
-		internal static readonly OasisEditsEN um = new OasisEditsEN("EDIT_4820", 187, -4820, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON is equal to [01,03,04,05], then the state system will recalculate the SUBM_HIPPS_CODE and SUBM_HIPPS_VERSION and compare the recalculated values with the submitted values. If the submitted values do not match the recalculated values, a warning will be issued.");
+		internal static readonly OasisEditsEN __EDIT_4820 = new OasisEditsEN("EDIT_4820", 187, -4820, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.11", "If M0100_ASSMT_REASON is equal to [01,03,04,05], then the state system will recalculate the SUBM_HIPPS_CODE and SUBM_HIPPS_VERSION and compare the recalculated values with the submitted values. If the submitted values do not match the recalculated values, a warning will be issued.");
 
 		/// <summary>If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to 
 		/// [1] and if all items from M1012_INP_PRCDR1_ICD through M1012_INP_UK_ICD are 
@@ -1242,63 +1242,63 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		///
 		/// c) M1012_INP_UK_ICD must equal [1].
 		/// </summary>
-		internal static readonly OasisEditsEN un = new OasisEditsEN("EDIT_4830", 188, -4830, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to [1] and if all items from M1012_INP_PRCDR1_ICD through M1012_INP_UK_ICD are active, then one of the following three conditions must be true:\n\na) At least one item from M1012_INP_PRCDR1_ICD through M1012_INP_PRCDR4_ICD must not equal [^], OR\n\nb) M1012_INP_NA_ICD must equal [1], OR\n\nc) M1012_INP_UK_ICD must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_4830 = new OasisEditsEN("EDIT_4830", 188, -4830, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to [1] and if all items from M1012_INP_PRCDR1_ICD through M1012_INP_UK_ICD are active, then one of the following three conditions must be true:\n\na) At least one item from M1012_INP_PRCDR1_ICD through M1012_INP_PRCDR4_ICD must not equal [^], OR\n\nb) M1012_INP_NA_ICD must equal [1], OR\n\nc) M1012_INP_UK_ICD must equal [1].");
 
 		/// <summary>If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to 
 		/// [1], then M1010_14_DAY_INP1_ICD cannot equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN uo = new OasisEditsEN("EDIT_4840", 189, -4840, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to [1], then M1010_14_DAY_INP1_ICD cannot equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4840 = new OasisEditsEN("EDIT_4840", 189, -4840, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to [1], then M1010_14_DAY_INP1_ICD cannot equal [^].");
 
 		/// <summary>If the Primary/Other ICD code in Column 2 is an E- or V-code, then the 
 		/// corresponding severity code must equal [^].
 		///
 		/// Note:  An E-code contains [E] in byte 1.  A V-code contains [V] in byte 2.
 		/// </summary>
-		internal static readonly OasisEditsEN up = new OasisEditsEN("EDIT_4750", 190, -4750, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If the Primary/Other ICD code in Column 2 is an E- or V-code, then the corresponding severity code must equal [^].\n\nNote:  An E-code contains [E] in byte 1.  A V-code contains [V] in byte 2.");
+		internal static readonly OasisEditsEN __EDIT_4750 = new OasisEditsEN("EDIT_4750", 190, -4750, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If the Primary/Other ICD code in Column 2 is an E- or V-code, then the corresponding severity code must equal [^].\n\nNote:  An E-code contains [E] in byte 1.  A V-code contains [V] in byte 2.");
 
 		/// <summary>If the Primary/Other ICD code in Column 2 is NOT equal to [^] and is 
 		/// NOT an E- or V-code, then the corresponding severity code must not equal [^].
 		///
 		/// Note:  An E-code contains [E] in byte 1.  A V-code contains [V] in byte 2.
 		/// </summary>
-		internal static readonly OasisEditsEN uq = new OasisEditsEN("EDIT_4760", 191, -4760, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If the Primary/Other ICD code in Column 2 is NOT equal to [^] and is NOT an E- or V-code, then the corresponding severity code must not equal [^].\n\nNote:  An E-code contains [E] in byte 1.  A V-code contains [V] in byte 2.");
+		internal static readonly OasisEditsEN __EDIT_4760 = new OasisEditsEN("EDIT_4760", 191, -4760, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If the Primary/Other ICD code in Column 2 is NOT equal to [^] and is NOT an E- or V-code, then the corresponding severity code must not equal [^].\n\nNote:  An E-code contains [E] in byte 1.  A V-code contains [V] in byte 2.");
 
 		/// <summary>If the Primary/Other ICD code in Column 2 is equal to [^], then the 
 		/// corresponding severity code must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN ur = new OasisEditsEN("EDIT_4770", 192, -4770, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If the Primary/Other ICD code in Column 2 is equal to [^], then the corresponding severity code must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4770 = new OasisEditsEN("EDIT_4770", 192, -4770, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.10", "If the Primary/Other ICD code in Column 2 is equal to [^], then the corresponding severity code must equal [^].");
 
 		/// <summary>If the Column 3 diagnosis code is not equal to [^], then the corresponding 
 		/// Column 2 Primary/Other code should be a V-code (byte 2 of of the Column 2 code 
 		/// should equal [V]).
 		/// </summary>
-		internal static readonly OasisEditsEN us = new OasisEditsEN("EDIT_4780", 193, -4780, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.10", "If the Column 3 diagnosis code is not equal to [^], then the corresponding Column 2 Primary/Other code should be a V-code (byte 2 of of the Column 2 code should equal [V]).");
+		internal static readonly OasisEditsEN __EDIT_4780 = new OasisEditsEN("EDIT_4780", 193, -4780, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.10", "If the Column 3 diagnosis code is not equal to [^], then the corresponding Column 2 Primary/Other code should be a V-code (byte 2 of of the Column 2 code should equal [V]).");
 
 		/// <summary>If the Column 4 diagnosis code is not equal to [^], then the corresponding 
 		/// Column 2 Primary/Other code should be a V-code (byte 2 of of the Column 2 code 
 		/// should equal [V]).
 		/// </summary>
-		internal static readonly OasisEditsEN ut = new OasisEditsEN("EDIT_4790", 194, -4790, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.10", "If the Column 4 diagnosis code is not equal to [^], then the corresponding Column 2 Primary/Other code should be a V-code (byte 2 of of the Column 2 code should equal [V]).");
+		internal static readonly OasisEditsEN __EDIT_4790 = new OasisEditsEN("EDIT_4790", 194, -4790, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.10", "If the Column 4 diagnosis code is not equal to [^], then the corresponding Column 2 Primary/Other code should be a V-code (byte 2 of of the Column 2 code should equal [V]).");
 
 		/// <summary>If M0150_CPAY_MCARE_FFS=[1], then M0063_MEDICARE_NBR must not equal 
 		/// [^].
 		/// </summary>
-		internal static readonly OasisEditsEN uu = new OasisEditsEN("EDIT_4850", 195, -4850, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0150_CPAY_MCARE_FFS=[1], then M0063_MEDICARE_NBR must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4850 = new OasisEditsEN("EDIT_4850", 195, -4850, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0150_CPAY_MCARE_FFS=[1], then M0063_MEDICARE_NBR must not equal [^].");
 
 		/// <summary>If M0150_CPAY_MCAID_FFS=[1], then M0065_MEDICAID_NBR must not equal 
 		/// [^].
 		/// </summary>
-		internal static readonly OasisEditsEN uv = new OasisEditsEN("EDIT_4860", 196, -4860, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0150_CPAY_MCAID_FFS=[1], then M0065_MEDICAID_NBR must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4860 = new OasisEditsEN("EDIT_4860", 196, -4860, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M0150_CPAY_MCAID_FFS=[1], then M0065_MEDICAID_NBR must not equal [^].");
 
 		/// <summary>If the SFW_ID is not equal to [^], then SFW_NAME and SFW_EMAIL_ADR 
 		/// must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN uw = new OasisEditsEN("EDIT_4870", 197, -4870, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the SFW_ID is not equal to [^], then SFW_NAME and SFW_EMAIL_ADR must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4870 = new OasisEditsEN("EDIT_4870", 197, -4870, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the SFW_ID is not equal to [^], then SFW_NAME and SFW_EMAIL_ADR must not equal [^].");
 
 		/// <summary>If the SFW_ID is equal to [^], then SFW_NAME and SFW_EMAIL_ADR must 
 		/// equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN ux = new OasisEditsEN("EDIT_4880", 198, -4880, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the SFW_ID is equal to [^], then SFW_NAME and SFW_EMAIL_ADR must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4880 = new OasisEditsEN("EDIT_4880", 198, -4880, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the SFW_ID is equal to [^], then SFW_NAME and SFW_EMAIL_ADR must equal [^].");
 
 		/// <summary>FORMATTING OF ICD-10 DIAGNOSIS CODES
 		/// ICD-10 diagnosis codes must conform with the following formatting rules:
@@ -1315,136 +1315,136 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		/// the range of allowable values in character 1.  Also note that an entirely blank 
 		/// ICD code must be submitted as a single caret: [^].
 		/// </summary>
-		internal static readonly OasisEditsEN uy = new OasisEditsEN("EDIT_4885", 199, -4885, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xh, "2.11", "FORMATTING OF ICD-10 DIAGNOSIS CODES\nICD-10 diagnosis codes must conform with the following formatting rules:\na) Character 1 must be alphabetic [A-Z,a-z].\nb) Character 2 must be numeric [0-9].\nc) Character 3 must be numeric [0-9] or alphabetic [A-Z,a-z].\nd) Character 4 must be a decimal point.\ne) Characters 5 through 8 must be numeric [0-9], alphabetic [A-Z,a-z], or caret [^].\nf) If any character 5 through 8 is equal to [^], all subsequent characters must equal [^].\n\nNote that additional formatting rules for particular items may further restrict the range of allowable values in character 1.  Also note that an entirely blank ICD code must be submitted as a single caret: [^].");
+		internal static readonly OasisEditsEN __EDIT_4885 = new OasisEditsEN("EDIT_4885", 199, -4885, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xh, "2.11", "FORMATTING OF ICD-10 DIAGNOSIS CODES\nICD-10 diagnosis codes must conform with the following formatting rules:\na) Character 1 must be alphabetic [A-Z,a-z].\nb) Character 2 must be numeric [0-9].\nc) Character 3 must be numeric [0-9] or alphabetic [A-Z,a-z].\nd) Character 4 must be a decimal point.\ne) Characters 5 through 8 must be numeric [0-9], alphabetic [A-Z,a-z], or caret [^].\nf) If any character 5 through 8 is equal to [^], all subsequent characters must equal [^].\n\nNote that additional formatting rules for particular items may further restrict the range of allowable values in character 1.  Also note that an entirely blank ICD code must be submitted as a single caret: [^].");
 
 		/// <summary>RESTRICTIONS ON ICD-10 DIAGNOSIS CODES
 		/// Character 1 of the ICD code must not equal [V,W,X,Y,Z].
 		/// </summary>
-		internal static readonly OasisEditsEN uz = new OasisEditsEN("EDIT_4890", 200, -4890, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xh, "2.11", "RESTRICTIONS ON ICD-10 DIAGNOSIS CODES\nCharacter 1 of the ICD code must not equal [V,W,X,Y,Z].");
+		internal static readonly OasisEditsEN __EDIT_4890 = new OasisEditsEN("EDIT_4890", 200, -4890, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xh, "2.11", "RESTRICTIONS ON ICD-10 DIAGNOSIS CODES\nCharacter 1 of the ICD code must not equal [V,W,X,Y,Z].");
 
 		/// <summary>RESTRICTIONS ON ICD-10 DIAGNOSIS CODES
 		/// Character 1 of the ICD code must not equal [V,W,X,Y].
 		/// </summary>
-		internal static readonly OasisEditsEN va = new OasisEditsEN("EDIT_4900", 201, -4900, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xh, "2.11", "RESTRICTIONS ON ICD-10 DIAGNOSIS CODES\nCharacter 1 of the ICD code must not equal [V,W,X,Y].");
+		internal static readonly OasisEditsEN __EDIT_4900 = new OasisEditsEN("EDIT_4900", 201, -4900, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xh, "2.11", "RESTRICTIONS ON ICD-10 DIAGNOSIS CODES\nCharacter 1 of the ICD code must not equal [V,W,X,Y].");
 
 		/// <summary>If M1000_DC_NONE_14_DA=[1], then all active items from M1005_INP_DISCHARGE_DT 
 		/// through M1011_14_DAY_INP_NA must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vb = new OasisEditsEN("EDIT_4920", 202, -4920, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1000_DC_NONE_14_DA=[1], then all active items from M1005_INP_DISCHARGE_DT through M1011_14_DAY_INP_NA must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4920 = new OasisEditsEN("EDIT_4920", 202, -4920, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1000_DC_NONE_14_DA=[1], then all active items from M1005_INP_DISCHARGE_DT through M1011_14_DAY_INP_NA must equal [^].");
 
 		/// <summary>If a value submitted in items M1011_14_DAY_INP1_ICD through M1011_14_DAY_INP6_ICD 
 		/// is not equal to [^], it must not equal (must not duplicate) any value submitted 
 		/// in the remaining items in this list.
 		/// </summary>
-		internal static readonly OasisEditsEN vc = new OasisEditsEN("EDIT_4930", 203, -4930, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1011_14_DAY_INP1_ICD through M1011_14_DAY_INP6_ICD is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
+		internal static readonly OasisEditsEN __EDIT_4930 = new OasisEditsEN("EDIT_4930", 203, -4930, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1011_14_DAY_INP1_ICD through M1011_14_DAY_INP6_ICD is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
 
 		/// <summary>If M1017_CHGREG_ICD_NA=[0], then at least one active item from M1017_CHGREG_ICD1 
 		/// through M1017_CHGREG_ICD6 must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vd = new OasisEditsEN("EDIT_4940", 204, -4940, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1017_CHGREG_ICD_NA=[0], then at least one active item from M1017_CHGREG_ICD1 through M1017_CHGREG_ICD6 must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4940 = new OasisEditsEN("EDIT_4940", 204, -4940, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1017_CHGREG_ICD_NA=[0], then at least one active item from M1017_CHGREG_ICD1 through M1017_CHGREG_ICD6 must not equal [^].");
 
 		/// <summary>If M1017_CHGREG_ICD_NA=[1], then M1017_CHGREG_ICD1 through M1017_CHGREG_ICD6 
 		/// must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN ve = new OasisEditsEN("EDIT_4950", 205, -4950, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1017_CHGREG_ICD_NA=[1], then M1017_CHGREG_ICD1 through M1017_CHGREG_ICD6 must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_4950 = new OasisEditsEN("EDIT_4950", 205, -4950, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1017_CHGREG_ICD_NA=[1], then M1017_CHGREG_ICD1 through M1017_CHGREG_ICD6 must equal [^].");
 
 		/// <summary>If a value submitted in items M1017_CHGREG_ICD1 through M1017_CHGREG_ICD6 
 		/// is not equal to [^], it must not equal (must not duplicate) any value submitted 
 		/// in the remaining items in this list.
 		/// </summary>
-		internal static readonly OasisEditsEN vf = new OasisEditsEN("EDIT_4960", 206, -4960, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1017_CHGREG_ICD1 through M1017_CHGREG_ICD6 is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
+		internal static readonly OasisEditsEN __EDIT_4960 = new OasisEditsEN("EDIT_4960", 206, -4960, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1017_CHGREG_ICD1 through M1017_CHGREG_ICD6 is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
 
 		/// <summary>If any item from M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal 
 		/// to [1] or M1017_CHGREG_ICD_NA=[0], then M1018_PRIOR_NOCHG_14D must equal [0].
 		/// </summary>
-		internal static readonly OasisEditsEN vg = new OasisEditsEN("EDIT_4970", 207, -4970, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If any item from M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to [1] or M1017_CHGREG_ICD_NA=[0], then M1018_PRIOR_NOCHG_14D must equal [0].");
+		internal static readonly OasisEditsEN __EDIT_4970 = new OasisEditsEN("EDIT_4970", 207, -4970, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If any item from M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to [1] or M1017_CHGREG_ICD_NA=[0], then M1018_PRIOR_NOCHG_14D must equal [0].");
 
 		/// <summary>If M1000_DC_NONE_14_DA=[1] and M1017_CHGREG_ICD_NA=[1], then M1018_PRIOR_NOCHG_14D 
 		/// must equal [1].
 		/// </summary>
-		internal static readonly OasisEditsEN vh = new OasisEditsEN("EDIT_4980", 208, -4980, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1000_DC_NONE_14_DA=[1] and M1017_CHGREG_ICD_NA=[1], then M1018_PRIOR_NOCHG_14D must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_4980 = new OasisEditsEN("EDIT_4980", 208, -4980, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1000_DC_NONE_14_DA=[1] and M1017_CHGREG_ICD_NA=[1], then M1018_PRIOR_NOCHG_14D must equal [1].");
 
 		/// <summary>M1021_PRIMARY_DIAG_SEVERITY should equal [01-04].  A warning will be 
 		/// issued if it is equal to [00].
 		/// </summary>
-		internal static readonly OasisEditsEN vi = new OasisEditsEN("EDIT_4990", 209, -4990, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.11", "M1021_PRIMARY_DIAG_SEVERITY should equal [01-04].  A warning will be issued if it is equal to [00].");
+		internal static readonly OasisEditsEN __EDIT_4990 = new OasisEditsEN("EDIT_4990", 209, -4990, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.11", "M1021_PRIMARY_DIAG_SEVERITY should equal [01-04].  A warning will be issued if it is equal to [00].");
 
 		/// <summary>If a value submitted in items M1021_PRIMARY_DIAG_ICD, M1023_OTH_DIAG1_ICD, 
 		/// M1023_OTH_DIAG2_ICD, M1023_OTH_DIAG3_ICD, M1023_OTH_DIAG4_ICD, or M1023_OTH_DIAG5_ICD 
 		/// is not equal to [^], it must not equal (must not duplicate) any value submitted 
 		/// in the remaining items in this list.
 		/// </summary>
-		internal static readonly OasisEditsEN vj = new OasisEditsEN("EDIT_5000", 210, -5000, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1021_PRIMARY_DIAG_ICD, M1023_OTH_DIAG1_ICD, M1023_OTH_DIAG2_ICD, M1023_OTH_DIAG3_ICD, M1023_OTH_DIAG4_ICD, or M1023_OTH_DIAG5_ICD is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
+		internal static readonly OasisEditsEN __EDIT_5000 = new OasisEditsEN("EDIT_5000", 210, -5000, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1021_PRIMARY_DIAG_ICD, M1023_OTH_DIAG1_ICD, M1023_OTH_DIAG2_ICD, M1023_OTH_DIAG3_ICD, M1023_OTH_DIAG4_ICD, or M1023_OTH_DIAG5_ICD is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
 
 		/// <summary>If a value submitted in items M1025_PMT_DIAG_ICD_A3, M1025_PMT_DIAG_ICD_B3, 
 		/// M1025_PMT_DIAG_ICD_C3, M1025_PMT_DIAG_ICD_D3, M1025_PMT_DIAG_ICD_E3, or M1025_PMT_DIAG_ICD_F3. 
 		/// is not equal to [^], it must not equal (must not duplicate) any value submitted 
 		/// in the remaining items in this list.
 		/// </summary>
-		internal static readonly OasisEditsEN vk = new OasisEditsEN("EDIT_5010", 211, -5010, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1025_PMT_DIAG_ICD_A3, M1025_PMT_DIAG_ICD_B3, M1025_PMT_DIAG_ICD_C3, M1025_PMT_DIAG_ICD_D3, M1025_PMT_DIAG_ICD_E3, or M1025_PMT_DIAG_ICD_F3. is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
+		internal static readonly OasisEditsEN __EDIT_5010 = new OasisEditsEN("EDIT_5010", 211, -5010, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1025_PMT_DIAG_ICD_A3, M1025_PMT_DIAG_ICD_B3, M1025_PMT_DIAG_ICD_C3, M1025_PMT_DIAG_ICD_D3, M1025_PMT_DIAG_ICD_E3, or M1025_PMT_DIAG_ICD_F3. is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
 
 		/// <summary>If a value submitted in items M1025_PMT_DIAG_ICD_A4, M1025_PMT_DIAG_ICD_B4, 
 		/// M1025_PMT_DIAG_ICD_C4, M1025_PMT_DIAG_ICD_D4, M1025_PMT_DIAG_ICD_E4, or M1025_PMT_DIAG_ICD_F4 
 		/// is not equal to [^], it must not equal (must not duplicate) any value submitted 
 		/// in the remaining items in this list.
 		/// </summary>
-		internal static readonly OasisEditsEN vl = new OasisEditsEN("EDIT_5020", 212, -5020, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1025_PMT_DIAG_ICD_A4, M1025_PMT_DIAG_ICD_B4, M1025_PMT_DIAG_ICD_C4, M1025_PMT_DIAG_ICD_D4, M1025_PMT_DIAG_ICD_E4, or M1025_PMT_DIAG_ICD_F4 is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
+		internal static readonly OasisEditsEN __EDIT_5020 = new OasisEditsEN("EDIT_5020", 212, -5020, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a value submitted in items M1025_PMT_DIAG_ICD_A4, M1025_PMT_DIAG_ICD_B4, M1025_PMT_DIAG_ICD_C4, M1025_PMT_DIAG_ICD_D4, M1025_PMT_DIAG_ICD_E4, or M1025_PMT_DIAG_ICD_F4 is not equal to [^], it must not equal (must not duplicate) any value submitted in the remaining items in this list.");
 
 		/// <summary>If the Primary/Other ICD code in Column 2 code is equal to [^], then 
 		/// the corresponding Column 3 code must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vm = new OasisEditsEN("EDIT_5030", 213, -5030, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the Primary/Other ICD code in Column 2 code is equal to [^], then the corresponding Column 3 code must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5030 = new OasisEditsEN("EDIT_5030", 213, -5030, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the Primary/Other ICD code in Column 2 code is equal to [^], then the corresponding Column 3 code must equal [^].");
 
 		/// <summary>If a Column 3 ICD code is equal to [^], then the corresponding Column 
 		/// 4 code must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vn = new OasisEditsEN("EDIT_5040", 214, -5040, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a Column 3 ICD code is equal to [^], then the corresponding Column 4 code must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5040 = new OasisEditsEN("EDIT_5040", 214, -5040, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If a Column 3 ICD code is equal to [^], then the corresponding Column 4 code must equal [^].");
 
 		/// <summary>If M1033_HOSP_RISK_NONE_ABOVE is equal to [0], then at least one active 
 		/// item from M1033_HOSP_RISK_HSTRY_FALLS through M1033_HOSP_RISK_OTHR must equal 
 		/// [1].
 		/// </summary>
-		internal static readonly OasisEditsEN vo = new OasisEditsEN("EDIT_5050", 215, -5050, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1033_HOSP_RISK_NONE_ABOVE is equal to [0], then at least one active item from M1033_HOSP_RISK_HSTRY_FALLS through M1033_HOSP_RISK_OTHR must equal [1].");
+		internal static readonly OasisEditsEN __EDIT_5050 = new OasisEditsEN("EDIT_5050", 215, -5050, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1033_HOSP_RISK_NONE_ABOVE is equal to [0], then at least one active item from M1033_HOSP_RISK_HSTRY_FALLS through M1033_HOSP_RISK_OTHR must equal [1].");
 
 		/// <summary>If M1033_HOSP_RISK_NONE_ABOVE is equal to [1], then all active items 
 		/// from M1033_HOSP_RISK_HSTRY_FALLS through M1033_HOSP_RISK_OTHR must equal [0].
 		/// </summary>
-		internal static readonly OasisEditsEN vp = new OasisEditsEN("EDIT_5060", 216, -5060, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1033_HOSP_RISK_NONE_ABOVE is equal to [1], then all active items from M1033_HOSP_RISK_HSTRY_FALLS through M1033_HOSP_RISK_OTHR must equal [0].");
+		internal static readonly OasisEditsEN __EDIT_5060 = new OasisEditsEN("EDIT_5060", 216, -5060, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1033_HOSP_RISK_NONE_ABOVE is equal to [1], then all active items from M1033_HOSP_RISK_HSTRY_FALLS through M1033_HOSP_RISK_OTHR must equal [0].");
 
 		/// <summary>If M1041_IN_INFLNZ_SEASON=[1], then if M1046_INFLNZ_RECD_CUR_SEASON 
 		/// is active it must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vq = new OasisEditsEN("EDIT_5070", 217, -5070, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1041_IN_INFLNZ_SEASON=[1], then if M1046_INFLNZ_RECD_CUR_SEASON is active it must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5070 = new OasisEditsEN("EDIT_5070", 217, -5070, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1041_IN_INFLNZ_SEASON=[1], then if M1046_INFLNZ_RECD_CUR_SEASON is active it must not equal [^].");
 
 		/// <summary>If M1041_IN_INFLNZ_SEASON=[0], then if M1046_INFLNZ_RECD_CUR_SEASON 
 		/// is active it must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vr = new OasisEditsEN("EDIT_5080", 218, -5080, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1041_IN_INFLNZ_SEASON=[0], then if M1046_INFLNZ_RECD_CUR_SEASON is active it must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5080 = new OasisEditsEN("EDIT_5080", 218, -5080, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1041_IN_INFLNZ_SEASON=[0], then if M1046_INFLNZ_RECD_CUR_SEASON is active it must equal [^].");
 
 		/// <summary>If M1051_PPV_RCVD_AGNCY=[0], then if M1056_PPV_RSN_NOT_RCVD_AGNCY is 
 		/// active it must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vs = new OasisEditsEN("EDIT_5090", 219, -5090, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1051_PPV_RCVD_AGNCY=[0], then if M1056_PPV_RSN_NOT_RCVD_AGNCY is active it must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5090 = new OasisEditsEN("EDIT_5090", 219, -5090, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1051_PPV_RCVD_AGNCY=[0], then if M1056_PPV_RSN_NOT_RCVD_AGNCY is active it must not equal [^].");
 
 		/// <summary>If M1051_PPV_RCVD_AGNCY=[1], then if M1056_PPV_RSN_NOT_RCVD_AGNCY is 
 		/// active it must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vt = new OasisEditsEN("EDIT_5100", 220, -5100, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1051_PPV_RCVD_AGNCY=[1], then if M1056_PPV_RSN_NOT_RCVD_AGNCY is active it must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5100 = new OasisEditsEN("EDIT_5100", 220, -5100, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1051_PPV_RCVD_AGNCY=[1], then if M1056_PPV_RSN_NOT_RCVD_AGNCY is active it must equal [^].");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[0], then all active items from M1307_OLDST_STG2_AT_DSCHRG 
 		/// through M1320_STUS_PRBLM_PRSR_ULCR must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vu = new OasisEditsEN("EDIT_5110", 221, -5110, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[0], then all active items from M1307_OLDST_STG2_AT_DSCHRG through M1320_STUS_PRBLM_PRSR_ULCR must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5110 = new OasisEditsEN("EDIT_5110", 221, -5110, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[0], then all active items from M1307_OLDST_STG2_AT_DSCHRG through M1320_STUS_PRBLM_PRSR_ULCR must equal [^].");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[0], then all active items from M1307_OLDST_STG2_AT_DSCHRG 
 		/// through M1311_NSTG_DEEP_TSUE_SOCROC_F2 must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vv = new OasisEditsEN("EDIT_5111", 222, -5111, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.30", "If M1306_UNHLD_STG2_PRSR_ULCR=[0], then all active items from M1307_OLDST_STG2_AT_DSCHRG through M1311_NSTG_DEEP_TSUE_SOCROC_F2 must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5111 = new OasisEditsEN("EDIT_5111", 222, -5111, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.30", "If M1306_UNHLD_STG2_PRSR_ULCR=[0], then all active items from M1307_OLDST_STG2_AT_DSCHRG through M1311_NSTG_DEEP_TSUE_SOCROC_F2 must equal [^].");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[1], then all active items from M1308_NBR_PRSULC_STG2 
 		/// through M1309_NBR_NEW_WRS_PRSULC_STG4 must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN vw = new OasisEditsEN("EDIT_5120", 223, -5120, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then all active items from M1308_NBR_PRSULC_STG2 through M1309_NBR_NEW_WRS_PRSULC_STG4 must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5120 = new OasisEditsEN("EDIT_5120", 223, -5120, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then all active items from M1308_NBR_PRSULC_STG2 through M1309_NBR_NEW_WRS_PRSULC_STG4 must not equal [^].");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[1], then the following items must not 
 		/// equal [^]: M1307_OLDST_STG2_AT_DSCHRG, M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, 
@@ -1453,91 +1453,91 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		/// M1313_NW_WS_PRSULC_NSTG_DRSG_D, M1313_NW_WS_PRSULC_NSTG_CVRG_E, M1313_NW_WS_PRSULC_NSTG_TSUE_F, 
 		/// M1320_STUS_PRBLM_PRSR_ULCR.
 		/// </summary>
-		internal static readonly OasisEditsEN vx = new OasisEditsEN("EDIT_5121", 224, -5121, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.20", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then the following items must not equal [^]: M1307_OLDST_STG2_AT_DSCHRG, M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, M1311_NSTG_DEEP_TSUE_F1, M1313_NW_WS_PRSULC_STG2_A, M1313_NW_WS_PRSULC_STG3_B, M1313_NW_WS_PRSULC_STG4_C, M1313_NW_WS_PRSULC_NSTG_DRSG_D, M1313_NW_WS_PRSULC_NSTG_CVRG_E, M1313_NW_WS_PRSULC_NSTG_TSUE_F, M1320_STUS_PRBLM_PRSR_ULCR.");
+		internal static readonly OasisEditsEN __EDIT_5121 = new OasisEditsEN("EDIT_5121", 224, -5121, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.20", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then the following items must not equal [^]: M1307_OLDST_STG2_AT_DSCHRG, M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, M1311_NSTG_DEEP_TSUE_F1, M1313_NW_WS_PRSULC_STG2_A, M1313_NW_WS_PRSULC_STG3_B, M1313_NW_WS_PRSULC_STG4_C, M1313_NW_WS_PRSULC_NSTG_DRSG_D, M1313_NW_WS_PRSULC_NSTG_CVRG_E, M1313_NW_WS_PRSULC_NSTG_TSUE_F, M1320_STUS_PRBLM_PRSR_ULCR.");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[1], then the following items must not 
 		/// equal [^]: M1307_OLDST_STG2_AT_DSCHRG, M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, 
 		/// M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, M1311_NSTG_DEEP_TSUE_F1.
 		/// </summary>
-		internal static readonly OasisEditsEN vy = new OasisEditsEN("EDIT_5122", 225, -5122, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.30", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then the following items must not equal [^]: M1307_OLDST_STG2_AT_DSCHRG, M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, M1311_NSTG_DEEP_TSUE_F1.");
+		internal static readonly OasisEditsEN __EDIT_5122 = new OasisEditsEN("EDIT_5122", 225, -5122, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xj, "2.30", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then the following items must not equal [^]: M1307_OLDST_STG2_AT_DSCHRG, M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, M1311_NSTG_DEEP_TSUE_F1.");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[1], then least one active item between 
 		/// M1308_NBR_PRSULC_STG2 and M1308_NSTG_DEEP_TISUE must be greater than [00].
 		/// </summary>
-		internal static readonly OasisEditsEN vz = new OasisEditsEN("EDIT_5130", 226, -5130, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then least one active item between M1308_NBR_PRSULC_STG2 and M1308_NSTG_DEEP_TISUE must be greater than [00].");
+		internal static readonly OasisEditsEN __EDIT_5130 = new OasisEditsEN("EDIT_5130", 226, -5130, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then least one active item between M1308_NBR_PRSULC_STG2 and M1308_NSTG_DEEP_TISUE must be greater than [00].");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[1], then at least one of the following 
 		/// items must be greater than [00]: M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, 
 		/// M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, M1311_NSTG_DEEP_TSUE_F1.
 		/// </summary>
-		internal static readonly OasisEditsEN wa = new OasisEditsEN("EDIT_5131", 227, -5131, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then at least one of the following items must be greater than [00]: M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, M1311_NSTG_DEEP_TSUE_F1.");
+		internal static readonly OasisEditsEN __EDIT_5131 = new OasisEditsEN("EDIT_5131", 227, -5131, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.20", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then at least one of the following items must be greater than [00]: M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, M1311_NSTG_DEEP_TSUE_F1.");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG2 
 		/// is active it must be less than or equal to M1308_NBR_PRSULC_STG2.
 		/// </summary>
-		internal static readonly OasisEditsEN wb = new OasisEditsEN("EDIT_5140", 228, -5140, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG2 is active it must be less than or equal to M1308_NBR_PRSULC_STG2.");
+		internal static readonly OasisEditsEN __EDIT_5140 = new OasisEditsEN("EDIT_5140", 228, -5140, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG2 is active it must be less than or equal to M1308_NBR_PRSULC_STG2.");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG3 
 		/// is active it must be less than or equal to M1308_NBR_PRSULC_STG3.
 		/// </summary>
-		internal static readonly OasisEditsEN wc = new OasisEditsEN("EDIT_5150", 229, -5150, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG3 is active it must be less than or equal to M1308_NBR_PRSULC_STG3.");
+		internal static readonly OasisEditsEN __EDIT_5150 = new OasisEditsEN("EDIT_5150", 229, -5150, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG3 is active it must be less than or equal to M1308_NBR_PRSULC_STG3.");
 
 		/// <summary>If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG4 
 		/// is active it must be less than or equal to M1308_NBR_PRSULC_STG4.
 		/// </summary>
-		internal static readonly OasisEditsEN wd = new OasisEditsEN("EDIT_5160", 230, -5160, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG4 is active it must be less than or equal to M1308_NBR_PRSULC_STG4.");
+		internal static readonly OasisEditsEN __EDIT_5160 = new OasisEditsEN("EDIT_5160", 230, -5160, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1306_UNHLD_STG2_PRSR_ULCR=[1], then if M1309_NBR_NEW_WRS_PRSULC_STG4 is active it must be less than or equal to M1308_NBR_PRSULC_STG4.");
 
 		/// <summary>If the Primary/Other ICD code in Column 2 is a Z-code, then the corresponding 
 		/// severity code must equal [^].
 		///
 		/// Note:  A Z-code contains [Z] in byte 1.
 		/// </summary>
-		internal static readonly OasisEditsEN we = new OasisEditsEN("EDIT_5200", 231, -5200, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the Primary/Other ICD code in Column 2 is a Z-code, then the corresponding severity code must equal [^].\n\nNote:  A Z-code contains [Z] in byte 1.");
+		internal static readonly OasisEditsEN __EDIT_5200 = new OasisEditsEN("EDIT_5200", 231, -5200, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the Primary/Other ICD code in Column 2 is a Z-code, then the corresponding severity code must equal [^].\n\nNote:  A Z-code contains [Z] in byte 1.");
 
 		/// <summary>If the Primary/Other ICD code in Column 2 is NOT equal to [^] and is 
 		/// NOT a Z-code, then the corresponding severity code must not equal [^].
 		///
 		/// Note:  A Z-code contains [Z] in byte 1.
 		/// </summary>
-		internal static readonly OasisEditsEN wf = new OasisEditsEN("EDIT_5210", 232, -5210, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the Primary/Other ICD code in Column 2 is NOT equal to [^] and is NOT a Z-code, then the corresponding severity code must not equal [^].\n\nNote:  A Z-code contains [Z] in byte 1.");
+		internal static readonly OasisEditsEN __EDIT_5210 = new OasisEditsEN("EDIT_5210", 232, -5210, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the Primary/Other ICD code in Column 2 is NOT equal to [^] and is NOT a Z-code, then the corresponding severity code must not equal [^].\n\nNote:  A Z-code contains [Z] in byte 1.");
 
 		/// <summary>If the Primary/Other ICD code in Column 2 is equal to [^], then the 
 		/// corresponding severity code must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN wg = new OasisEditsEN("EDIT_5220", 233, -5220, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the Primary/Other ICD code in Column 2 is equal to [^], then the corresponding severity code must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5220 = new OasisEditsEN("EDIT_5220", 233, -5220, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If the Primary/Other ICD code in Column 2 is equal to [^], then the corresponding severity code must equal [^].");
 
 		/// <summary>If the Column 3 diagnosis code is not equal to [^], then the corresponding 
 		/// Column 2 Primary/Other code should be a Z-code (byte 1 of of the Column 2 code 
 		/// should equal [Z]).
 		/// </summary>
-		internal static readonly OasisEditsEN wh = new OasisEditsEN("EDIT_5230", 234, -5230, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.11", "If the Column 3 diagnosis code is not equal to [^], then the corresponding Column 2 Primary/Other code should be a Z-code (byte 1 of of the Column 2 code should equal [Z]).");
+		internal static readonly OasisEditsEN __EDIT_5230 = new OasisEditsEN("EDIT_5230", 234, -5230, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.11", "If the Column 3 diagnosis code is not equal to [^], then the corresponding Column 2 Primary/Other code should be a Z-code (byte 1 of of the Column 2 code should equal [Z]).");
 
 		/// <summary>If the Column 4 diagnosis code is not equal to [^], then the corresponding 
 		/// Column 2 Primary/Other code should be a Z-code (byte 1 of of the Column 2 code 
 		/// should equal [Z]).
 		/// </summary>
-		internal static readonly OasisEditsEN wi = new OasisEditsEN("EDIT_5240", 235, -5240, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.11", "If the Column 4 diagnosis code is not equal to [^], then the corresponding Column 2 Primary/Other code should be a Z-code (byte 1 of of the Column 2 code should equal [Z]).");
+		internal static readonly OasisEditsEN __EDIT_5240 = new OasisEditsEN("EDIT_5240", 235, -5240, global::java.util.logging.Level.INFO, OasisEditTypeEN.xg, "2.11", "If the Column 4 diagnosis code is not equal to [^], then the corresponding Column 2 Primary/Other code should be a Z-code (byte 1 of of the Column 2 code should equal [Z]).");
 
 		/// <summary>If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to 
 		/// [1], then M1011_14_DAY_INP1_ICD cannot equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN wj = new OasisEditsEN("EDIT_5250", 236, -5250, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to [1], then M1011_14_DAY_INP1_ICD cannot equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5250 = new OasisEditsEN("EDIT_5250", 236, -5250, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If any item M1000_DC_LTC_14_DA through M1000_DC_OTH_14_DA is equal to [1], then M1011_14_DAY_INP1_ICD cannot equal [^].");
 
 		/// <summary>If M1011_14_DAY_INP_NA=[0], then at least one active item from M1011_14_DAY_INP1_ICD 
 		/// through M1011_14_DAY_INP6_ICD must not equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN wk = new OasisEditsEN("EDIT_5260", 237, -5260, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1011_14_DAY_INP_NA=[0], then at least one active item from M1011_14_DAY_INP1_ICD through M1011_14_DAY_INP6_ICD must not equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5260 = new OasisEditsEN("EDIT_5260", 237, -5260, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1011_14_DAY_INP_NA=[0], then at least one active item from M1011_14_DAY_INP1_ICD through M1011_14_DAY_INP6_ICD must not equal [^].");
 
 		/// <summary>If M1011_14_DAY_INP_NA=[1], then all active items from M1011_14_DAY_INP1_ICD 
 		/// through M1011_14_DAY_INP6_ICD must equal [^].
 		/// </summary>
-		internal static readonly OasisEditsEN wl = new OasisEditsEN("EDIT_5270", 238, -5270, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1011_14_DAY_INP_NA=[1], then all active items from M1011_14_DAY_INP1_ICD through M1011_14_DAY_INP6_ICD must equal [^].");
+		internal static readonly OasisEditsEN __EDIT_5270 = new OasisEditsEN("EDIT_5270", 238, -5270, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.11", "If M1011_14_DAY_INP_NA=[1], then all active items from M1011_14_DAY_INP1_ICD through M1011_14_DAY_INP6_ICD must equal [^].");
 
 		/// <summary>If M0100_ASSMT_REASON=[01,03,04,05], then none of the following items 
 		/// can be equal to [-]: M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, 
 		/// M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, and M1311_NSTG_DEEP_TSUE_F1.
 		/// </summary>
-		internal static readonly OasisEditsEN wm = new OasisEditsEN("EDIT_5660", 239, -5660, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.30", "If M0100_ASSMT_REASON=[01,03,04,05], then none of the following items can be equal to [-]: M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, and M1311_NSTG_DEEP_TSUE_F1.");
+		internal static readonly OasisEditsEN __EDIT_5660 = new OasisEditsEN("EDIT_5660", 239, -5660, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.30", "If M0100_ASSMT_REASON=[01,03,04,05], then none of the following items can be equal to [-]: M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1, M1311_NBR_PRSULC_STG4_C1, M1311_NSTG_DRSG_D1, M1311_NSTG_CVRG_E1, and M1311_NSTG_DEEP_TSUE_F1.");
 
 		/// <summary>(a) If M0100_ASSMT_REASON=[01,03,04,05] and M1322_NBR_PRSULC_STG1 = 
 		/// [00], and if M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1 and M1311_NBR_PRSULC_STG4_C1 
@@ -1546,33 +1546,33 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		/// and M1311_NBR_PRSULC_STG4_C1 are all equal to [00,-,^], then M1324_STG_PRBLM_ULCER 
 		/// must be equal to [1, NA].
 		/// </summary>
-		internal static readonly OasisEditsEN wn = new OasisEditsEN("EDIT_5680", 240, -5680, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.30.1", "(a) If M0100_ASSMT_REASON=[01,03,04,05] and M1322_NBR_PRSULC_STG1 = [00], and if M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1 and M1311_NBR_PRSULC_STG4_C1 are all equal to [00,^], then M1324_STG_PRBLM_ULCER must be equal to [NA]. (b) If M0100_ASSMT_REASON=[09], and if M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1 and M1311_NBR_PRSULC_STG4_C1 are all equal to [00,-,^], then M1324_STG_PRBLM_ULCER must be equal to [1, NA].");
+		internal static readonly OasisEditsEN __EDIT_5680 = new OasisEditsEN("EDIT_5680", 240, -5680, global::java.util.logging.Level.SEVERE, OasisEditTypeEN.xg, "2.30.1", "(a) If M0100_ASSMT_REASON=[01,03,04,05] and M1322_NBR_PRSULC_STG1 = [00], and if M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1 and M1311_NBR_PRSULC_STG4_C1 are all equal to [00,^], then M1324_STG_PRBLM_ULCER must be equal to [NA]. (b) If M0100_ASSMT_REASON=[09], and if M1311_NBR_PRSULC_STG2_A1, M1311_NBR_PRSULC_STG3_B1 and M1311_NBR_PRSULC_STG4_C1 are all equal to [00,-,^], then M1324_STG_PRBLM_ULCER must be equal to [1, NA].");
 
 		/// <summary>Vendor's version number for the software that was used to create the 
 		/// OASIS data submission file.
 		/// </summary>
-		internal static readonly OasisEditsEN wo = new OasisEditsEN("EDIT_9010", 241, -9010, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Vendor's version number for the software that was used to create the OASIS data submission file.");
+		internal static readonly OasisEditsEN __EDIT_9010 = new OasisEditsEN("EDIT_9010", 241, -9010, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Vendor's version number for the software that was used to create the OASIS data submission file.");
 
 		/// <summary>Valid federal tax ID (EIN) for the company that developed the software 
 		/// used to create the OASIS data submission file.
 		/// </summary>
-		internal static readonly OasisEditsEN wp = new OasisEditsEN("EDIT_9020", 242, -9020, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Valid federal tax ID (EIN) for the company that developed the software used to create the OASIS data submission file.");
+		internal static readonly OasisEditsEN __EDIT_9020 = new OasisEditsEN("EDIT_9020", 242, -9020, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Valid federal tax ID (EIN) for the company that developed the software used to create the OASIS data submission file.");
 
 		/// <summary>Name of the software that was used to create the OASIS data submission 
 		/// file.
 		/// </summary>
-		internal static readonly OasisEditsEN wq = new OasisEditsEN("EDIT_9030", 243, -9030, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Name of the software that was used to create the OASIS data submission file.");
+		internal static readonly OasisEditsEN __EDIT_9030 = new OasisEditsEN("EDIT_9030", 243, -9030, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Name of the software that was used to create the OASIS data submission file.");
 
 		/// <summary>Email address of the vendor who created the software that was used 
 		/// to produce the OASIS submission file.
 		/// </summary>
-		internal static readonly OasisEditsEN wr = new OasisEditsEN("EDIT_9040", 244, -9040, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Email address of the vendor who created the software that was used to produce the OASIS submission file.");
+		internal static readonly OasisEditsEN __EDIT_9040 = new OasisEditsEN("EDIT_9040", 244, -9040, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Email address of the vendor who created the software that was used to produce the OASIS submission file.");
 
 		/// <summary>Any letters that are contained in this item may be submitted as lower 
 		/// case or upper case, but will be converted and stored as upper case by the ASAP 
 		/// system.  System reports will therefore display upper case values.
 		/// </summary>
-		internal static readonly OasisEditsEN ws = new OasisEditsEN("EDIT_9050", 245, -9050, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Any letters that are contained in this item may be submitted as lower case or upper case, but will be converted and stored as upper case by the ASAP system.  System reports will therefore display upper case values.");
+		internal static readonly OasisEditsEN __EDIT_9050 = new OasisEditsEN("EDIT_9050", 245, -9050, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "Any letters that are contained in this item may be submitted as lower case or upper case, but will be converted and stored as upper case by the ASAP system.  System reports will therefore display upper case values.");
 
 		/// <summary>CALCULATION OF EFFECTIVE DATE
 		/// a) If M0100_ASSMT_REASON=[01], then ASMT_EFF_DATE is equal to M0030_START_CARE_DT.
@@ -1583,7 +1583,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		///
 		/// d) If M0100_ASSMT_REASON=[06,07,08,09], then ASMT_EFF_DATE is equal to  M0906_DC_TRAN_DTH_DT.
 		/// </summary>
-		internal static readonly OasisEditsEN wt = new OasisEditsEN("EDIT_9060", 246, -9060, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "CALCULATION OF EFFECTIVE DATE\na) If M0100_ASSMT_REASON=[01], then ASMT_EFF_DATE is equal to M0030_START_CARE_DT.\n\nb) If M0100_ASSMT_REASON=[03], then ASMT_EFF_DATE is equal to M0032_ROC_DT.\n\nc) If M0100_ASSMT_REASON=[04,05], then ASMT_EFF_DATE is equal to M0090_INFO_COMPLETED_DT.\n\nd) If M0100_ASSMT_REASON=[06,07,08,09], then ASMT_EFF_DATE is equal to  M0906_DC_TRAN_DTH_DT.");
+		internal static readonly OasisEditsEN __EDIT_9060 = new OasisEditsEN("EDIT_9060", 246, -9060, global::java.util.logging.Level.INFO, OasisEditTypeEN.xi, "2.11", "CALCULATION OF EFFECTIVE DATE\na) If M0100_ASSMT_REASON=[01], then ASMT_EFF_DATE is equal to M0030_START_CARE_DT.\n\nb) If M0100_ASSMT_REASON=[03], then ASMT_EFF_DATE is equal to M0032_ROC_DT.\n\nc) If M0100_ASSMT_REASON=[04,05], then ASMT_EFF_DATE is equal to M0090_INFO_COMPLETED_DT.\n\nd) If M0100_ASSMT_REASON=[06,07,08,09], then ASMT_EFF_DATE is equal to  M0906_DC_TRAN_DTH_DT.");
 
 		/// <summary>VERSION CODE VALUES
 		/// The version code submitted should match one of the values listed in the "Item 

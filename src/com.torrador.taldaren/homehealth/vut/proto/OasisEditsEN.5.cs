@@ -22,7 +22,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
             get {
                 // The getter only returns a static member and does nothing else, so it has no side
                 // effects. The same pattern holds for every property in this class.
-                return OasisEditsEN.sa;
+                return OasisEditsEN.__EDIT_4181;
             }
         }
         
@@ -35,7 +35,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sb;
+                return OasisEditsEN.__EDIT_4190;
             }
         }
         
@@ -44,7 +44,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sc;
+                return OasisEditsEN.__EDIT_4191;
             }
         }
         
@@ -53,7 +53,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sd;
+                return OasisEditsEN.__EDIT_4200;
             }
         }
         
@@ -62,7 +62,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.se;
+                return OasisEditsEN.__EDIT_4201;
             }
         }
         
@@ -71,7 +71,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sf;
+                return OasisEditsEN.__EDIT_4210;
             }
         }
         
@@ -80,7 +80,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sg;
+                return OasisEditsEN.__EDIT_4211;
             }
         }
         
@@ -89,7 +89,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sh;
+                return OasisEditsEN.__EDIT_4220;
             }
         }
         
@@ -98,7 +98,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.si;
+                return OasisEditsEN.__EDIT_4230;
             }
         }
         
@@ -107,7 +107,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sj;
+                return OasisEditsEN.__EDIT_4240;
             }
         }
         
@@ -116,7 +116,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sk;
+                return OasisEditsEN.__EDIT_4250;
             }
         }
         
@@ -125,7 +125,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sl;
+                return OasisEditsEN.__EDIT_4260;
             }
         }
         
@@ -134,7 +134,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sm;
+                return OasisEditsEN.__EDIT_4270;
             }
         }
         
@@ -143,7 +143,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sn;
+                return OasisEditsEN.__EDIT_4280;
             }
         }
         
@@ -152,7 +152,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.so;
+                return OasisEditsEN.__EDIT_4290;
             }
         }
         
@@ -161,7 +161,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sp;
+                return OasisEditsEN.__EDIT_4300;
             }
         }
         
@@ -170,7 +170,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sq;
+                return OasisEditsEN.__EDIT_4310;
             }
         }
         
@@ -179,7 +179,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sr;
+                return OasisEditsEN.__EDIT_4320;
             }
         }
         
@@ -188,7 +188,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ss;
+                return OasisEditsEN.__EDIT_4330;
             }
         }
         
@@ -197,7 +197,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.st;
+                return OasisEditsEN.__EDIT_4340;
             }
         }
         
@@ -206,7 +206,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.su;
+                return OasisEditsEN.__EDIT_4350;
             }
         }
         
@@ -215,7 +215,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sv;
+                return OasisEditsEN.__EDIT_4360;
             }
         }
         
@@ -224,7 +224,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sw;
+                return OasisEditsEN.__EDIT_4370;
             }
         }
         
@@ -233,7 +233,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sx;
+                return OasisEditsEN.__EDIT_4380;
             }
         }
         
@@ -242,7 +242,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sy;
+                return OasisEditsEN.__EDIT_4390;
             }
         }
         
@@ -251,7 +251,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.sz;
+                return OasisEditsEN.__EDIT_4400;
             }
         }
         
@@ -260,7 +260,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ta;
+                return OasisEditsEN.__EDIT_4410;
             }
         }
         
@@ -269,7 +269,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tb;
+                return OasisEditsEN.__EDIT_4420;
             }
         }
         
@@ -278,7 +278,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tc;
+                return OasisEditsEN.__EDIT_4430;
             }
         }
         
@@ -291,7 +291,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.td;
+                return OasisEditsEN.__EDIT_4431;
             }
         }
         
@@ -300,7 +300,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.te;
+                return OasisEditsEN.__EDIT_4440;
             }
         }
         
@@ -313,7 +313,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tf;
+                return OasisEditsEN.__EDIT_4441;
             }
         }
         
@@ -322,7 +322,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tg;
+                return OasisEditsEN.__EDIT_4450;
             }
         }
         
@@ -331,7 +331,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.th;
+                return OasisEditsEN.__EDIT_4460;
             }
         }
         
@@ -340,7 +340,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ti;
+                return OasisEditsEN.__EDIT_4470;
             }
         }
         
@@ -349,7 +349,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tj;
+                return OasisEditsEN.__EDIT_4480;
             }
         }
         
@@ -358,7 +358,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tk;
+                return OasisEditsEN.__EDIT_4490;
             }
         }
         
@@ -367,7 +367,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tl;
+                return OasisEditsEN.__EDIT_4500;
             }
         }
         
@@ -376,7 +376,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tm;
+                return OasisEditsEN.__EDIT_4510;
             }
         }
         
@@ -385,7 +385,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tn;
+                return OasisEditsEN.__EDIT_4520;
             }
         }
         
@@ -394,7 +394,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.to;
+                return OasisEditsEN.__EDIT_4530;
             }
         }
         
@@ -403,7 +403,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tp;
+                return OasisEditsEN.__EDIT_4540;
             }
         }
         
@@ -412,7 +412,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tq;
+                return OasisEditsEN.__EDIT_4550;
             }
         }
         
@@ -421,7 +421,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tr;
+                return OasisEditsEN.__EDIT_4560;
             }
         }
         
@@ -430,7 +430,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ts;
+                return OasisEditsEN.__EDIT_4570;
             }
         }
         
@@ -439,7 +439,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tt;
+                return OasisEditsEN.__EDIT_4580;
             }
         }
         
@@ -448,7 +448,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tu;
+                return OasisEditsEN.__EDIT_4590;
             }
         }
         
@@ -457,7 +457,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tv;
+                return OasisEditsEN.__EDIT_4600;
             }
         }
         
@@ -466,7 +466,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tw;
+                return OasisEditsEN.__EDIT_4610;
             }
         }
         
@@ -475,7 +475,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tx;
+                return OasisEditsEN.__EDIT_4620;
             }
         }
         
@@ -484,7 +484,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ty;
+                return OasisEditsEN.__EDIT_4630;
             }
         }
         
@@ -493,7 +493,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.tz;
+                return OasisEditsEN.__EDIT_4640;
             }
         }
         
@@ -502,7 +502,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ua;
+                return OasisEditsEN.__EDIT_4650;
             }
         }
         
@@ -511,7 +511,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ub;
+                return OasisEditsEN.__EDIT_4660;
             }
         }
         
@@ -520,7 +520,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uc;
+                return OasisEditsEN.__EDIT_4670;
             }
         }
         
@@ -529,7 +529,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ud;
+                return OasisEditsEN.__EDIT_4680;
             }
         }
         
@@ -538,7 +538,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ue;
+                return OasisEditsEN.__EDIT_4690;
             }
         }
         
@@ -547,7 +547,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uf;
+                return OasisEditsEN.__EDIT_4700;
             }
         }
         
@@ -556,7 +556,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ug;
+                return OasisEditsEN.__EDIT_4710;
             }
         }
         
@@ -565,7 +565,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uh;
+                return OasisEditsEN.__EDIT_4720;
             }
         }
         
@@ -574,7 +574,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ui;
+                return OasisEditsEN.__EDIT_4730;
             }
         }
         
@@ -583,7 +583,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uj;
+                return OasisEditsEN.__EDIT_4740;
             }
         }
         
@@ -597,7 +597,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uk;
+                return OasisEditsEN.__EDIT_4800;
             }
         }
         
@@ -606,7 +606,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ul;
+                return OasisEditsEN.__EDIT_4810;
             }
         }
         
@@ -615,7 +615,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.um;
+                return OasisEditsEN.__EDIT_4820;
             }
         }
         
@@ -624,7 +624,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.un;
+                return OasisEditsEN.__EDIT_4830;
             }
         }
         
@@ -633,7 +633,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uo;
+                return OasisEditsEN.__EDIT_4840;
             }
         }
         
@@ -646,7 +646,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.up;
+                return OasisEditsEN.__EDIT_4750;
             }
         }
         
@@ -655,7 +655,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uq;
+                return OasisEditsEN.__EDIT_4760;
             }
         }
         
@@ -664,7 +664,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ur;
+                return OasisEditsEN.__EDIT_4770;
             }
         }
         
@@ -673,7 +673,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.us;
+                return OasisEditsEN.__EDIT_4780;
             }
         }
         
@@ -682,7 +682,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ut;
+                return OasisEditsEN.__EDIT_4790;
             }
         }
         
@@ -691,7 +691,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uu;
+                return OasisEditsEN.__EDIT_4850;
             }
         }
         
@@ -700,7 +700,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uv;
+                return OasisEditsEN.__EDIT_4860;
             }
         }
         
@@ -709,7 +709,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uw;
+                return OasisEditsEN.__EDIT_4870;
             }
         }
         
@@ -718,7 +718,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ux;
+                return OasisEditsEN.__EDIT_4880;
             }
         }
         
@@ -731,7 +731,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uy;
+                return OasisEditsEN.__EDIT_4885;
             }
         }
         
@@ -740,7 +740,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.uz;
+                return OasisEditsEN.__EDIT_4890;
             }
         }
         
@@ -749,7 +749,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.va;
+                return OasisEditsEN.__EDIT_4900;
             }
         }
         
@@ -758,7 +758,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vb;
+                return OasisEditsEN.__EDIT_4920;
             }
         }
         
@@ -767,7 +767,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vc;
+                return OasisEditsEN.__EDIT_4930;
             }
         }
         
@@ -776,7 +776,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vd;
+                return OasisEditsEN.__EDIT_4940;
             }
         }
         
@@ -785,7 +785,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ve;
+                return OasisEditsEN.__EDIT_4950;
             }
         }
         
@@ -794,7 +794,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vf;
+                return OasisEditsEN.__EDIT_4960;
             }
         }
         
@@ -803,7 +803,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vg;
+                return OasisEditsEN.__EDIT_4970;
             }
         }
         
@@ -812,7 +812,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vh;
+                return OasisEditsEN.__EDIT_4980;
             }
         }
         
@@ -821,7 +821,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vi;
+                return OasisEditsEN.__EDIT_4990;
             }
         }
         
@@ -830,7 +830,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vj;
+                return OasisEditsEN.__EDIT_5000;
             }
         }
         
@@ -839,7 +839,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vk;
+                return OasisEditsEN.__EDIT_5010;
             }
         }
         
@@ -848,7 +848,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vl;
+                return OasisEditsEN.__EDIT_5020;
             }
         }
         
@@ -857,7 +857,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vm;
+                return OasisEditsEN.__EDIT_5030;
             }
         }
         
@@ -866,7 +866,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vn;
+                return OasisEditsEN.__EDIT_5040;
             }
         }
         
@@ -875,7 +875,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vo;
+                return OasisEditsEN.__EDIT_5050;
             }
         }
         
@@ -884,7 +884,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vp;
+                return OasisEditsEN.__EDIT_5060;
             }
         }
         
@@ -893,7 +893,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vq;
+                return OasisEditsEN.__EDIT_5070;
             }
         }
         
@@ -902,7 +902,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vr;
+                return OasisEditsEN.__EDIT_5080;
             }
         }
         
@@ -911,7 +911,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vs;
+                return OasisEditsEN.__EDIT_5090;
             }
         }
         
@@ -920,7 +920,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vt;
+                return OasisEditsEN.__EDIT_5100;
             }
         }
         
@@ -929,7 +929,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vu;
+                return OasisEditsEN.__EDIT_5110;
             }
         }
         
@@ -941,7 +941,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vv;
+                return OasisEditsEN.__EDIT_5111;
             }
         }
         
@@ -950,7 +950,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vw;
+                return OasisEditsEN.__EDIT_5120;
             }
         }
         
@@ -963,7 +963,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vx;
+                return OasisEditsEN.__EDIT_5121;
             }
         }
         
@@ -972,7 +972,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vy;
+                return OasisEditsEN.__EDIT_5122;
             }
         }
         
@@ -981,7 +981,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.vz;
+                return OasisEditsEN.__EDIT_5130;
             }
         }
         
@@ -993,7 +993,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wa;
+                return OasisEditsEN.__EDIT_5131;
             }
         }
         
@@ -1002,7 +1002,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wb;
+                return OasisEditsEN.__EDIT_5140;
             }
         }
         
@@ -1011,7 +1011,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wc;
+                return OasisEditsEN.__EDIT_5150;
             }
         }
         
@@ -1020,7 +1020,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wd;
+                return OasisEditsEN.__EDIT_5160;
             }
         }
         
@@ -1029,7 +1029,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.we;
+                return OasisEditsEN.__EDIT_5200;
             }
         }
         
@@ -1038,7 +1038,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wf;
+                return OasisEditsEN.__EDIT_5210;
             }
         }
         
@@ -1047,7 +1047,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wg;
+                return OasisEditsEN.__EDIT_5220;
             }
         }
         
@@ -1056,7 +1056,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wh;
+                return OasisEditsEN.__EDIT_5230;
             }
         }
         
@@ -1065,7 +1065,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wi;
+                return OasisEditsEN.__EDIT_5240;
             }
         }
         
@@ -1074,7 +1074,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wj;
+                return OasisEditsEN.__EDIT_5250;
             }
         }
         
@@ -1083,7 +1083,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wk;
+                return OasisEditsEN.__EDIT_5260;
             }
         }
         
@@ -1092,7 +1092,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wl;
+                return OasisEditsEN.__EDIT_5270;
             }
         }
         
@@ -1105,7 +1105,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wm;
+                return OasisEditsEN.__EDIT_5660;
             }
         }
         
@@ -1114,7 +1114,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wn;
+                return OasisEditsEN.__EDIT_5680;
             }
         }
         
@@ -1127,7 +1127,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wo;
+                return OasisEditsEN.__EDIT_9010;
             }
         }
         
@@ -1136,7 +1136,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wp;
+                return OasisEditsEN.__EDIT_9020;
             }
         }
         
@@ -1145,7 +1145,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wq;
+                return OasisEditsEN.__EDIT_9030;
             }
         }
         
@@ -1154,7 +1154,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wr;
+                return OasisEditsEN.__EDIT_9040;
             }
         }
         
@@ -1163,7 +1163,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.ws;
+                return OasisEditsEN.__EDIT_9050;
             }
         }
         
@@ -1172,7 +1172,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
         {
             [HideFromJava]
             get {
-                return OasisEditsEN.wt;
+                return OasisEditsEN.__EDIT_9060;
             }
         }
     }
