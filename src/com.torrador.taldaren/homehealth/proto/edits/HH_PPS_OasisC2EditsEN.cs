@@ -155,11 +155,11 @@ namespace com.torrador.taldaren.homehealth.proto.edits
 			{
 				// The scan runs from the last constant back. If two messages ever matched ignoring
 				// case, the higher ordinal would be returned.
-				for (int num = array.Length - 1; num >= 0; num--)
+				for (int i = array.Length - 1; i >= 0; i--)
 				{
-					if (global::java.lang.String.instancehelper_equalsIgnoreCase(description, array[num].getDescription()))
+					if (global::java.lang.String.instancehelper_equalsIgnoreCase(description, array[i].getDescription()))
 					{
-						result = array[num];
+						result = array[i];
 						break;
 					}
 				}
@@ -186,11 +186,11 @@ namespace com.torrador.taldaren.homehealth.proto.edits
 		{
 			global::com.torrador.taldaren.homehealth.proto.edits.HH_PPS_OasisC2EditsEN[] array = values();
 			global::com.torrador.taldaren.homehealth.proto.edits.HH_PPS_OasisC2EditsEN result = null;
-			for (int num = array.Length - 1; num >= 0; num--)
+			for (int i = array.Length - 1; i >= 0; i--)
 			{
-				if (array[num].getId() == id)
+				if (array[i].getId() == id)
 				{
-					result = array[num];
+					result = array[i];
 					break;
 				}
 			}

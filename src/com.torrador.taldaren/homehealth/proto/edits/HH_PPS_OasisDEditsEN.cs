@@ -153,11 +153,11 @@ namespace com.torrador.taldaren.homehealth.proto.edits
 			{
 				// Walking backwards means that, should two messages ever match ignoring case, the
 				// later constant is the one returned.
-				for (int num = array.Length - 1; num >= 0; num--)
+				for (int i = array.Length - 1; i >= 0; i--)
 				{
-					if (global::java.lang.String.instancehelper_equalsIgnoreCase(description, array[num].getDescription()))
+					if (global::java.lang.String.instancehelper_equalsIgnoreCase(description, array[i].getDescription()))
 					{
-						result = array[num];
+						result = array[i];
 						break;
 					}
 				}
@@ -183,11 +183,11 @@ namespace com.torrador.taldaren.homehealth.proto.edits
 		{
 			global::com.torrador.taldaren.homehealth.proto.edits.HH_PPS_OasisDEditsEN[] array = values();
 			global::com.torrador.taldaren.homehealth.proto.edits.HH_PPS_OasisDEditsEN result = null;
-			for (int num = array.Length - 1; num >= 0; num--)
+			for (int i = array.Length - 1; i >= 0; i--)
 			{
-				if (array[num].getId() == id)
+				if (array[i].getId() == id)
 				{
-					result = array[num];
+					result = array[i];
 					break;
 				}
 			}

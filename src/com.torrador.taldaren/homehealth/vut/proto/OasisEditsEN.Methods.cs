@@ -53,7 +53,7 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 		[LineNumberTable(15)]
 		public static OasisEditsEN valueOf(string name)
 		{
-			return (OasisEditsEN)(object)java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<OasisEditsEN>.Value, name);
+			return (OasisEditsEN)java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<OasisEditsEN>.Value, name);
 		}
 
 		public OasisEditTypeEN getType()
@@ -101,11 +101,11 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 				// Scans from the last entry backward, so if two entries share a description
 				// (ignoring case) the one declared later wins. A null description skips the scan
 				// and returns null.
-				for (int num = array.Length - 1; num >= 0; num += -1)
+				for (int i = array.Length - 1; i >= 0; i--)
 				{
-					if (java.lang.String.instancehelper_equalsIgnoreCase(description, array[num].getDescription()))
+					if (java.lang.String.instancehelper_equalsIgnoreCase(description, array[i].getDescription()))
 					{
-						return array[num];
+						return array[i];
 					}
 				}
 			}
@@ -122,11 +122,11 @@ namespace com.torrador.taldaren.homehealth.vut.proto
 			OasisEditsEN[] array = values();
 			// Scans backward like the description lookup, so a duplicated id resolves to the
 			// later-declared entry. An unknown id returns null rather than throwing.
-			for (int num = array.Length - 1; num >= 0; num += -1)
+			for (int i = array.Length - 1; i >= 0; i--)
 			{
-				if (array[num].getId() == (long)id)
+				if (array[i].getId() == id)
 				{
-					return array[num];
+					return array[i];
 				}
 			}
 			return null;
