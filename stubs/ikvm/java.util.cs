@@ -223,6 +223,8 @@ namespace java.util
 
     public abstract class Calendar : java.lang.Object
     {
+        public const int YEAR = 1, MONTH = 2, DAY_OF_MONTH = 5;
+
         public abstract int get(int field);
         public abstract long getTimeInMillis();
         public abstract void setLenient(bool lenient);

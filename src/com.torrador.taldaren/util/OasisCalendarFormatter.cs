@@ -30,17 +30,16 @@ namespace com.torrador.taldaren.util
             calendar.setLenient(false);
             try
             {
-                ((Calendar)calendar).getTimeInMillis();
+                calendar.getTimeInMillis();
             }
             catch (IllegalArgumentException ex)
             {
-                IllegalArgumentException exception = ByteCodeHelper.MapException<IllegalArgumentException>((System.Exception)ex, ByteCodeHelper.MapFlags.NoRemapping);
-                IllegalArgumentException message = exception;
-                string message2 = new StringBuilder().append(strCalendar).append(" - invalid ").append(((Throwable)message).getMessage()).toString();
+                IllegalArgumentException exception = ByteCodeHelper.MapException<IllegalArgumentException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
+                string message = new StringBuilder().append(strCalendar).append(" - invalid ").append(exception.getMessage()).toString();
                 // Error offset follows the rejected field named in the exception message: 0 for
                 // YEAR, 1 for MONTH, otherwise 2, treating the failure as the day.
-                int errorOffset = !"MONTH".Equals((object)((Throwable)message).getMessage()) ? (!"YEAR".Equals((object)((Throwable)message).getMessage()) ? 2 : 0) : 1;
-                throw new ParseException(message2, errorOffset);
+                int errorOffset = !"MONTH".Equals(exception.getMessage()) ? (!"YEAR".Equals(exception.getMessage()) ? 2 : 0) : 1;
+                throw new ParseException(message, errorOffset);
             }
             return calendar;
         }
@@ -56,10 +55,10 @@ namespace com.torrador.taldaren.util
             }
             else
             {
-                bufferAppendTo.append(calendar.get(1));
+                bufferAppendTo.append(calendar.get(Calendar.YEAR));
                 // Adds one to turn the zero-based month back into the written month.
-                bufferAppendTo.append(IntegerFormat.INTEGER_FORMAT_DIGITS_2.format((long)(calendar.get(2)+1)));
-                bufferAppendTo.append(IntegerFormat.INTEGER_FORMAT_DIGITS_2.format((long)calendar.get(5)));
+                bufferAppendTo.append(IntegerFormat.INTEGER_FORMAT_DIGITS_2.format(calendar.get(Calendar.MONTH)+1));
+                bufferAppendTo.append(IntegerFormat.INTEGER_FORMAT_DIGITS_2.format(calendar.get(Calendar.DAY_OF_MONTH)));
             }
             return bufferAppendTo;
         }
