@@ -35,8 +35,8 @@ namespace com.torrador.taldaren.util
 			Enumeration enumeration = props.keys();
 			while (enumeration.hasMoreElements())
 			{
-				string text = (string)enumeration.nextElement();
-				this.setProperty(text, props.getProperty(text));
+				string key = (string)enumeration.nextElement();
+				this.setProperty(key, props.getProperty(key));
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace com.torrador.taldaren.util
 						}
 						else
 						{
-							depth += -1;
+							depth--;
 							if (depth == 0 || close == -1)
 							{
 								break;
@@ -107,31 +107,31 @@ namespace com.torrador.taldaren.util
 						throw new global::java.lang.Exception(new StringBuilder().append("Unclosed brackets in ").append(@string)
 							.toString());
 					}
-					string text = @string.Substring(start + 2, close - start - 2);
+					string name = @string.Substring(start + 2, close - start - 2);
 					// The name is expanded first, so ${a.${b}} looks up "a." followed by the value
 					// of b.
-					string text2 = parsePropertiesInString(text, failIfMissing);
+					string expandedName = parsePropertiesInString(name, failIfMissing);
 					// An empty name expands to empty text. The value found is inserted as is, and
 					// references inside it are not expanded here.
-					string text3 = ("".Equals(text2) ? "" : (string)((Hashtable)this).get(text2));
-					if (text3 == null)
+					string value = ("".Equals(expandedName) ? "" : (string)get(expandedName));
+					if (value == null)
 					{
 						if (failIfMissing)
 						{
 							throw new global::java.lang.Exception(new StringBuilder().append("Property \"")
-								.append(text2)
+								.append(expandedName)
 								.append("\" is not defined. Please check the order in which you have used your properties.")
 								.toString());
 						}
 						// An undefined name is left in place as ${name}, using the
 						// already-expanded name.
-						text3 = new StringBuilder().append("${").append(text2).append("}")
+						value = new StringBuilder().append("${").append(expandedName).append("}")
 							.toString();
 					}
 					// For example, "${base.dir}\dataAndStuff" becomes "C:\Program
 					// Files\HomeHealthGrouper\dataAndStuff".
 					@string = new StringBuilder().append(@string.Substring(0, start))
-						.append(text3)
+						.append(value)
 						.append(parsePropertiesInString(@string.Substring(close + 1), failIfMissing))
 						.toString();
 				}
@@ -178,13 +178,12 @@ namespace com.torrador.taldaren.util
 		})]
 		public override string getProperty(string key)
 		{
-			string text;
+			string expanded;
 			try
 			{
-				string text2 = base.getProperty(key);
 				// Undefined names never fail here. An unclosed "${" is logged, and null is
 				// returned.
-				text = this.parsePropertiesInString(text2, false);
+				expanded = this.parsePropertiesInString(base.getProperty(key), false);
 			}
 			catch (System.Exception exception)
 			{
@@ -193,11 +192,10 @@ namespace com.torrador.taldaren.util
 				{
 					throw;
 				}
-				global::java.lang.Exception e = ex;
-				Logger.getLogger(global::java.lang.Object.instancehelper_getClass(this).getName(), getCallerId()).log(Level.SEVERE, "HH-PPS: ", e);
-				text = null;
+				Logger.getLogger(global::java.lang.Object.instancehelper_getClass(this).getName(), getCallerId()).log(Level.SEVERE, "HH-PPS: ", ex);
+				expanded = null;
 			}
-			return text;
+			return expanded;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -208,12 +206,12 @@ namespace com.torrador.taldaren.util
 		})]
 		public override string getProperty(string key, string defaultValue)
 		{
-			string text;
+			string expanded;
 			try
 			{
 				// The default value is expanded as well as a stored value.
 				defaultValue = base.getProperty(key, defaultValue);
-				text = parsePropertiesInString(defaultValue, false);
+				expanded = parsePropertiesInString(defaultValue, false);
 			}
 			catch (System.Exception exception)
 			{
@@ -222,12 +220,11 @@ namespace com.torrador.taldaren.util
 				{
 					throw;
 				}
-				global::java.lang.Exception e = ex;
-				Logger.getLogger(global::java.lang.Object.instancehelper_getClass(this).getName(), getCallerId()).log(Level.SEVERE, "HH-PPS: ", e);
+				Logger.getLogger(global::java.lang.Object.instancehelper_getClass(this).getName(), getCallerId()).log(Level.SEVERE, "HH-PPS: ", ex);
 				// On error, the unexpanded stored value or default is returned.
-				text = defaultValue;
+				expanded = defaultValue;
 			}
-			return text;
+			return expanded;
 		}
 
 		internal static CallerID getCallerId()
