@@ -258,11 +258,11 @@ namespace com.torrador.taldaren.homehealth.vut
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual void forEach(Consumer a)
+		public virtual void forEach(Consumer action)
 		{
 			// Delegates to the java.util default method; over an empty iterator the action is
 			// never invoked.
-			Iterable.__ne59e9dd628fffef8b27c7139(this, a);
+			Iterable.__ne59e9dd628fffef8b27c7139(this, action);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -272,9 +272,9 @@ namespace com.torrador.taldaren.homehealth.vut
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual bool removeIf(Predicate a)
+		public virtual bool removeIf(Predicate filter)
 		{
-			return Collection.__ne88e289c1cb4a11a86e42136(this, a);
+			return Collection.__ne88e289c1cb4a11a86e42136(this, filter);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -290,15 +290,15 @@ namespace com.torrador.taldaren.homehealth.vut
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual void replaceAll(UnaryOperator a)
+		public virtual void replaceAll(UnaryOperator unaryOperator)
 		{
-			List.__n432e52292cb106ad266d2a3b(this, a);
+			List.__n432e52292cb106ad266d2a3b(this, unaryOperator);
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual void sort(Comparator a)
+		public virtual void sort(Comparator comparator)
 		{
-			List.__nf61f02b2748992de1ea967ac(this, a);
+			List.__nf61f02b2748992de1ea967ac(this, comparator);
 		}
 
 		[SpecialName]
@@ -309,21 +309,21 @@ namespace com.torrador.taldaren.homehealth.vut
 			return new global::ikvm.lang.IterableEnumerator(this);
 		}
 
-		object List.get(int a)
+		object List.get(int index)
 		{
-			return getObject(a);
+			return getObject(index);
 		}
 
-		object List.remove(int a)
+		object List.remove(int index)
 		{
-			return removeObject(a);
+			return removeObject(index);
 		}
 
 		// Equality and hash code are by reference, not by content, so this list equals only
 		// itself.
-		bool List.equals(object a)
+		bool List.equals(object obj)
 		{
-			return Object.instancehelper_equals(this, a);
+			return Object.instancehelper_equals(this, obj);
 		}
 
 		int List.hashCode()
@@ -331,9 +331,9 @@ namespace com.torrador.taldaren.homehealth.vut
 			return Object.instancehelper_hashCode(this);
 		}
 
-		bool Collection.equals(object a)
+		bool Collection.equals(object obj)
 		{
-			return Object.instancehelper_equals(this, a);
+			return Object.instancehelper_equals(this, obj);
 		}
 
 		int Collection.hashCode()

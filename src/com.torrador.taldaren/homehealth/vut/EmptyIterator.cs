@@ -80,9 +80,9 @@ namespace com.torrador.taldaren.homehealth.vut
 		}
 
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
-		public virtual void forEachRemaining(Consumer a)
+		public virtual void forEachRemaining(Consumer action)
 		{
-			Iterator.__n8279145ba2c93ffdad0b098d(this, a);
+			Iterator.__n8279145ba2c93ffdad0b098d(this, action);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]

@@ -116,29 +116,29 @@ namespace com.torrador.taldaren.homehealth.vut
 			return Object.instancehelper_hashCode(this);
 		}
 
-		bool Map.Entry.equals(object a)
+		bool Map.Entry.equals(object obj)
 		{
-			return Object.instancehelper_equals(this, a);
+			return Object.instancehelper_equals(this, obj);
 		}
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo a, StreamingContext b)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Writes the private key and value into the .NET serialization stream; the protected
 			// constructor below reads them back, so both must change together.
-			Serialization.writeObject(this, a);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected HHOasisDataItem(SerializationInfo a, StreamingContext b)
+		protected HHOasisDataItem(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, a);
+			Serialization.readObject(this, info);
 		}
 
 		[Modifiers(Modifiers.Private | Modifiers.Final)]
