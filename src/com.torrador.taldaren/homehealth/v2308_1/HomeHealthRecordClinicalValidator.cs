@@ -39,13 +39,13 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 		{
 			// Starts as 1 (pass). Any rejection that counts sets it to 0. Rejections of optional
 			// codes alone raise notices but leave it unchanged.
-			int num = 1;
+			int passed = 1;
 			var diagnosisCodeIF = record.getPRIMARY_DIAG_ICD();
 			// A secondary-only code cannot serve as the primary diagnosis.
 			if (((CodePositionalIF)diagnosisCodeIF).isSecondaryOnly())
 			{
 				diagnosisCodeIF.setValidForScoring(false);
-				num = 0;
+				passed = 0;
 			}
 			// Diagnosis slot i pairs with optional slots 3 and 4 at the same index. Reported
 			// positions are i+1, i+7 and i+13, so slot 0 maps to positions 1, 7 and 13.
@@ -103,7 +103,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					{
 						diagnosisCodeIF.setValidForScoring(false);
 						record.getOptionalDiagnosisCode3(i).setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
 				}
 			}
@@ -121,9 +121,9 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					if (!diagnosisCodeIF2.isValidCode() || diagnosisCodeIF2.isVCode() || diagnosisCodeIF2.isExternalCauseCode() || ((CodePositionalIF)diagnosisCodeIF2).isSecondaryOnly())
 					{
 						diagnosisCodeIF.setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
-					else if (String.instancehelper_equals("785.4", (object)diagnosisCodeIF.getCode()))
+					else if (String.instancehelper_equals("785.4", diagnosisCodeIF.getCode()))
 					{
 						if (diagnosisCodeIF2.isValidCode() && !((EtiologyPairingIF)diagnosisCodeIF).isEtiologyInPairingList(diagnosisCodeIF2))
 						{
@@ -132,7 +132,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 						else
 						{
 							diagnosisCodeIF.setValidForScoring(false);
-							num = 0;
+							passed = 0;
 						}
 					}
 					else if (((EtiologyPairingIF)diagnosisCodeIF).isEtiologyInPairingList(diagnosisCodeIF2))
@@ -143,7 +143,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					else
 					{
 						diagnosisCodeIF.setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
 				}
 			}
@@ -159,9 +159,9 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					if (diagnosisCodeIF2.isVCode() || diagnosisCodeIF2.isExternalCauseCode() || ((CodePositionalIF)diagnosisCodeIF2).isSecondaryOnly())
 					{
 						diagnosisCodeIF.setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
-					else if (String.instancehelper_equals("785.4", (object)diagnosisCodeIF.getCode()))
+					else if (String.instancehelper_equals("785.4", diagnosisCodeIF.getCode()))
 					{
 						if (diagnosisCodeIF2.isValidCode() && !((EtiologyPairingIF)diagnosisCodeIF).isEtiologyInPairingList(diagnosisCodeIF2))
 						{
@@ -170,7 +170,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 						else
 						{
 							diagnosisCodeIF.setValidForScoring(false);
-							num = 0;
+							passed = 0;
 						}
 					}
 					else if (((EtiologyPairingIF)diagnosisCodeIF).isEtiologyInPairingList(diagnosisCodeIF2))
@@ -186,7 +186,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					else
 					{
 						diagnosisCodeIF.setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
 				}
 			}
@@ -201,7 +201,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					diagnosisCodeIF.setValidForScoring(false);
 				}
 			}
-			return num != 0;
+			return passed != 0;
 		}
 	}
 }

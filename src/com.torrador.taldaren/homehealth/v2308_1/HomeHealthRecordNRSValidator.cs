@@ -40,13 +40,13 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 		{
 			// Starts as 1 (pass). Rejections that count set it to 0. Clearing optional slots only
 			// raises notices.
-			int num = 1;
+			int passed = 1;
 			var diagnosisCodeIF = record.getPRIMARY_DIAG_ICD();
 			// A secondary-only code cannot serve as the primary diagnosis.
 			if (((CodePositionalIF)diagnosisCodeIF).isSecondaryOnly())
 			{
 				diagnosisCodeIF.setValidForScoring(false);
-				num = 0;
+				passed = 0;
 			}
 			// Slot i pairs with optional slots 3 and 4 at the same index. Reported positions are
 			// i+1, i+7 and i+13.
@@ -97,7 +97,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 				{
 					diagnosisCodeIF.setValidForScoring(false);
 					record.getOptionalDiagnosisCode3(i).setValidForScoring(false);
-					num = 0;
+					passed = 0;
 				}
 			}
 			// Starts at 1 because each code is checked against the code before it. Slot 0 has no
@@ -113,9 +113,9 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					if (!diagnosisCodeIF2.isValidCode() || diagnosisCodeIF2.isVCode() || diagnosisCodeIF2.isExternalCauseCode() || ((CodePositionalIF)diagnosisCodeIF2).isSecondaryOnly())
 					{
 						diagnosisCodeIF.setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
-					else if (String.instancehelper_equals("785.4", (object)diagnosisCodeIF.getCode()))
+					else if (String.instancehelper_equals("785.4", diagnosisCodeIF.getCode()))
 					{
 						if (diagnosisCodeIF2.isValidCode() && !((EtiologyPairingIF)diagnosisCodeIF).isEtiologyInPairingList(diagnosisCodeIF2))
 						{
@@ -124,7 +124,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 						else
 						{
 							diagnosisCodeIF.setValidForScoring(false);
-							num = 0;
+							passed = 0;
 						}
 					}
 					else if (((EtiologyPairingIF)diagnosisCodeIF).isEtiologyInPairingList(diagnosisCodeIF2))
@@ -134,7 +134,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					else if (diagnosisCodeIF.isValidForScoring() && diagnosisCodeIF2.isValidForScoring())
 					{
 						diagnosisCodeIF.setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
 				}
 			}
@@ -149,9 +149,9 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					if (diagnosisCodeIF2.isVCode() || diagnosisCodeIF2.isExternalCauseCode() || ((CodePositionalIF)diagnosisCodeIF2).isSecondaryOnly())
 					{
 						diagnosisCodeIF.setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
-					else if (String.instancehelper_equals("785.4", (object)diagnosisCodeIF.getCode()))
+					else if (String.instancehelper_equals("785.4", diagnosisCodeIF.getCode()))
 					{
 						if (diagnosisCodeIF2.isValidCode() && !((EtiologyPairingIF)diagnosisCodeIF).isEtiologyInPairingList(diagnosisCodeIF2))
 						{
@@ -160,7 +160,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 						else
 						{
 							diagnosisCodeIF.setValidForScoring(false);
-							num = 0;
+							passed = 0;
 						}
 					}
 					else if (((EtiologyPairingIF)diagnosisCodeIF).isEtiologyInPairingList(diagnosisCodeIF2))
@@ -175,7 +175,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					else if (diagnosisCodeIF.isValidForScoring() && diagnosisCodeIF2.isValidForScoring())
 					{
 						diagnosisCodeIF.setValidForScoring(false);
-						num = 0;
+						passed = 0;
 					}
 				}
 			}
@@ -189,7 +189,7 @@ namespace com.torrador.taldaren.homehealth.v2308_1
 					diagnosisCodeIF.setValidForScoring(false);
 				}
 			}
-			return num != 0;
+			return passed != 0;
 		}
 	}
 }
